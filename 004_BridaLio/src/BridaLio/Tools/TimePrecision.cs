@@ -1,0 +1,11 @@
+namespace BridaLio.Tools
+{
+    public enum TimePrecision
+    {
+        Day,
+        Hour,
+        Minute,
+        Second,
+        Millisecond,
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+using System.Diagnostics;
+namespace updateTest
+{
+    public partial class FormMain : Form
+    {
+        /// <summary>
+        /// Relative name, so the manifest is written to the working directory; ReadXml reads the
+        /// same name.
+        /// </summary>
+        private string serverXmlName = "Update.xml";
+        private string url = string.Empty;
+
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 生成xml
+        /// </summary>
+        private void CreateXml()
+        {
+            //创建xml文档
+            XmlDocument doc = new XmlDocument();
+            //创建xml描述
+            XmlDeclaration xmldecl = doc.CreateXmlDeclaration("1.0", "gbk", "yes");
+            //添加xml描述
+            doc.AppendChild(xmldecl);
+
+            //创建根节点
+            XmlElement root = doc.CreateElement("UpdateFiles");
+            // The declaration is appended first because XmlDocument accepts it only ahead of the
+            // root element.
+            doc.AppendChild(root);
+
+            //创建属性
+            root.SetAttribute("Date", DateTime.Now.ToString("yyyyMMdd"));
+
+            //创建节点和数据
+            DirectoryInfo updateFiles = new DirectoryInfo(txtWebUrl.Text);
+
+            // All File nodes go flat under root, whatever the folder depth.
+            PopuAllDirectory(doc, root, updateFiles);
+
+            //然后保存xml文档,保存到当前目录
+            doc.Save(serverXmlName);
+        }
+
+
+        /// <summary>
+        /// 遍历所有子文件夹和文件
+        /// </summary>
+        /// <param name="doc"></param>
+        /// <param name="root"></param>
+        /// <param name="dicInfo"></param>
+        private void PopuAllDirectory(XmlDocument doc, XmlElement root, DirectoryInfo dicInfo)
+        {
+            //遍历所有文件
+            FileInfo[] files = dicInfo.GetFiles();
+            foreach (FileInfo f in files)
+            {
+                // Name checks are case-sensitive and apply in every subfolder, not just the top
+                // one.
+                if (f.Name != "Update.xml" && f.Name != "Client.exe" && f.Name != "updateTest.exe")
+                {
+                    // Example: "C:\Rel\sub" becomes "C:/Rel/sub/"; the leading slashes of a UNC
+                    // path are dropped.
+                    string strDir = dicInfo.FullName.Replace("\\", "/");
+                    string myPath = string.Empty;
+                    if (strDir != string.Empty)
+                    {
+                        myPath = strDir.TrimStart(new char[] { '/' }) + "/";
+                    }
+
+                    //每个文件的节点
+                    XmlElement xe1 = doc.CreateElement("File");
+                    //给每个文件添加数据
+                    XmlElement name = doc.CreateElement("name");
+                    name.InnerText = f.Name;
+                    XmlElement size = doc.CreateElement("size");
+                    size.InnerText = f.Length.ToString();
+                    XmlElement version = doc.CreateElement("version");
+                    // FileVersion is null for files without a version resource.
+                    version.InnerText = FileVersionInfo.GetVersionInfo(f.FullName).FileVersion;
+                    XmlElement uri = doc.CreateElement("path");
+                    uri.InnerText = myPath + f.Name;
+
+                    XmlElement relativeUri = doc.CreateElement("uri");
+                    var path1 = Environment.CurrentDirectory;
+                    var path2 = Directory.GetCurrentDirectory();
+                    var path3 = Application.StartupPath;
+                    // Assumes the scanned folder lies under the startup folder: with StartupPath
+                    // "C:\App", "C:/App/bin/a.dll" yields "bin/a.dll". A path shorter than that
+                    // throws.
+                    relativeUri.InnerText = (uri.InnerText).Substring(path3.Length + 1);
+
+                    XmlElement updatetime = doc.CreateElement("lastupdatetime");
+                    // Uses the current culture's format, so the text differs between machines.
+                    updatetime.InnerText = f.LastWriteTime.ToString();
+
+                    //添加到file节点中
+                    xe1.AppendChild(name);
+                    xe1.AppendChild(size);
+                    xe1.AppendChild(relativeUri);
+                    xe1.AppendChild(updatetime);
+                    xe1.AppendChild(version);
+
+                    //添加到父节点root中
+                    root.AppendChild(xe1);
+                }
+            }
+            //遍历所有子目录
+            DirectoryInfo[] dirs = dicInfo.GetDirectories();
+            // Subfolders come after this folder's own files.
+            foreach (DirectoryInfo d in dirs)
+                PopuAllDirectory(doc, root, d);
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            var _url = txtWebUrl.Text.Trim().TrimEnd(new char[] { '/' }).ToLower();
+            url = (_url.StartsWith("http") || _url.StartsWith("https")) ? _url : "http://" + _url;
+            // Write first, then load, so the box shows the file just saved.
+            CreateXml();
+            ReadXml();
+        }
+
+        private void ReadXml()
+        {
+            string xmlPath = "Update.xml";
+            rtbXml.ReadOnly = true;
+            // If no file exists, the box keeps its previous text.
+            if (File.Exists(xmlPath))
+            {
+                rtbXml.Text = System.IO.File.ReadAllText(xmlPath);
+            }
+        }
+
+        private void txtWebUrl_Enter(object sender, EventArgs e)
+        {
+            txtWebUrl.ForeColor = Color.Black;
+            // Clears the placeholder only while it is unchanged.
+            if (txtWebUrl.Text.Trim() == "localhost:8011")
+            {
+                txtWebUrl.Text = string.Empty;
+            }
+        }
+
+        private void btnScURL_Click(object sender, EventArgs e)
+        {
+            FolderBrowserDialog folder = new FolderBrowserDialog();
+            if (folder.ShowDialog() == DialogResult.OK)
+            {
+                txtWebUrl.Text = folder.SelectedPath;
+            }
+        }
+
+        private void btnNoNeed_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
