@@ -1,7 +1,6 @@
 using BridaLio.BLL;
 using BridaLio.Models;
 using BridaLio.Skins.Helpers;
-using BridaLio.Skins.Win;
 using System;
 using System.Text;
 using System.Text.RegularExpressions;

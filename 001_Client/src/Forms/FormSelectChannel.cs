@@ -1,7 +1,5 @@
-using BridaLio.Models.Others;
 using BridaLio.Skins.Forms;
 using BridaLio.Tools;
-using BridaLio.Update;
 using System;
 using System.ComponentModel;
 using System.Data;

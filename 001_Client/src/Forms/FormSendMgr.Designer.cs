@@ -1,4 +1,3 @@
-using BridaLio.Skins.Win;
 
 namespace Client.Forms
 {

@@ -1,5 +1,4 @@
 using Client.Panels;
-using BridaLio.Skins.Win;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,4 @@
 using BridaLio.BLL;
-using BridaLio.Models.Others;
 using BridaLio.Skins.Forms;
 using BridaLio.Skins.Helpers;
 using BridaLio.Tools;

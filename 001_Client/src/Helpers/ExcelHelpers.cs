@@ -4,6 +4,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using NPOI.SS.UserModel;
+using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 using System.Windows.Forms;
 using System.IO;
 

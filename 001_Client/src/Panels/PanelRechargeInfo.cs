@@ -3,7 +3,6 @@ using BridaLio.Ctrls;
 using BridaLio.Models;
 using BridaLio.Skins.Helpers;
 using BridaLio.Tools;
-using BridaLio.Update;
 using NPOI.HSSF.Record;
 using System;
 using System.Collections.Generic;
@@ -386,7 +385,7 @@ namespace Client.Panels
         private void btnExport_Click(object sender, EventArgs e)
         {
             // The grid itself is passed in, not the search filters.
-            ExcelHelpers.ExportExcel("充值明细列表", listRechargeMgr, "微软雅黑", 9, "充值明细");
+            Helpers.ExcelHelpers.ExportExcel("充值明细列表", listRechargeMgr, "微软雅黑", 9, "充值明细");
         }
     }
 }

@@ -1,0 +1,9 @@
+namespace BridaLio.Models
+{
+    /// <summary>
+    /// 登录日志
+    /// </summary>
+    public class LoginLog
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BridaLio.Models
+{
+    /// <summary>
+    /// 抢单大厅
+    /// </summary>
+    public class ResHallTakeOrder
+    {
+    }
+}

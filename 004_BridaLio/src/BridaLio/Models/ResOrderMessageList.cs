@@ -1,0 +1,9 @@
+namespace BridaLio.Models
+{
+    /// <summary>
+    /// 订单留言
+    /// </summary>
+    public class ResOrderMessageList
+    {
+    }
+}

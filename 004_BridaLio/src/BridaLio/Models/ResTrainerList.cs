@@ -1,0 +1,9 @@
+namespace BridaLio.Models
+{
+    /// <summary>
+    /// 打手大厅
+    /// </summary>
+    public class ResTrainerList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BridaLio.Models
+{
+    /// <summary>
+    /// 升级信息
+    /// </summary>
+    public class UpdateUrl
+    {
+    }
+}

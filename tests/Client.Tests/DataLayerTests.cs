@@ -1,0 +1,40 @@
+using BridaLio.BLL;
+using BridaLio.Models;
+using BridaLio.Tools;
+using Client.Helpers;
+using System.Security.Cryptography;
+using Xunit;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// Rules of the data layer that need no server.
+    /// </summary>
+    public class DataLayerTests
+    {
+        [Fact]
+        public void PackageResult_MapsNoReplySuccessAndFailure()
+        {
+            Assert.Equal("未知错误", AccountBLL.PackageResult(null));
+            Assert.Equal("", AccountBLL.PackageResult(new Base<object> { status = 0, message = "ok" }));
+            Assert.Equal("支付密码错误", AccountBLL.PackageResult(new Base<object> { status = 1, message = " 支付密码错误 " }));
+        }
+
+        [Fact]
+        public void GetDescription_KeepsEmptyLabels()
+        {
+            // FormOrderDetails hides the buttons whose label is empty and maps labels back to operations.
+            Assert.Equal("", EnumOperation.None.GetDescription());
+            Assert.Equal("删除", EnumOperation.Delete.GetDescription());
+        }
+
+        [Fact]
+        public void AesDecrypt_ReversesAesEncryptAndRefusesAnEmptyKey()
+        {
+            var key = "0123456789abcdef";
+            Assert.Equal("game-pass", AesHelper.Decrypt(AesEncrypt.AesEncrypt1("game-pass", key), key));
+            // LolHelper passes an empty key: starting a game reports the key error.
+            Assert.ThrowsAny<CryptographicException>(() => AesHelper.Decrypt(AesEncrypt.AesEncrypt1("game-pass", key), ""));
+        }
+    }
+}
