@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace BridaLio.Models
 {
     /// <summary>
@@ -6,7 +8,22 @@ namespace BridaLio.Models
     public class ResMoneyInfo
     {
         /// <summary>
-        /// 收支汇总
+        /// 流水
+        /// </summary>
+        public List<ResMoneyInfoItem> lists { get; set; }
+
+        /// <summary>
+        /// 总数
+        /// </summary>
+        public int total { get; set; }
+
+        /// <summary>
+        /// 总页数
+        /// </summary>
+        public int pages { get; set; }
+
+        /// <summary>
+        /// 收支合计
         /// </summary>
         public object change { get; set; }
     }

@@ -18,7 +18,6 @@ namespace BridaLio.Tools
         public static string Decrypt(string cipherText, string key)
         {
             if (string.IsNullOrEmpty(cipherText)) return null;
-            var toDecryptArray = Convert.FromBase64String(cipherText);
 
             var rm = new RijndaelManaged
             {
@@ -27,6 +26,7 @@ namespace BridaLio.Tools
                 Padding = PaddingMode.PKCS7
             };
 
+            var toDecryptArray = Convert.FromBase64String(cipherText);
             var cTransform = rm.CreateDecryptor();
             var resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 

@@ -1,0 +1,33 @@
+using BridaLio.BLL;
+using BridaLio.Models;
+using Xunit;
+
+namespace Client.Tests
+{
+    /// <summary>
+    /// Seed accounts of the ApiServer that test.sh starts, and signing in as one of them.
+    /// </summary>
+    public static class Session
+    {
+        public const string Publisher = "boss01", PublisherPwd = "boss123", PublisherPay = "111111";
+        public const string Player = "player01", PlayerPwd = "play123", PlayerPay = "222222";
+        public const string Player2 = "player02", Player2Pwd = "play456", Player2Pay = "333333";
+
+        /// <summary>
+        /// Signs in the way the login form does: the reply is kept in AccountHelper.User.
+        /// </summary>
+        public static ResLogin As(string account, string password)
+        {
+            var result = AccountBLL.Login(account, password, "00-11-22-33-44-55");
+            Assert.Equal(0, result.status);
+            AccountHelper.User = result.data;
+            return result.data;
+        }
+
+        public static decimal Balance()
+        {
+            AccountHelper.Refresh();
+            return decimal.Parse(AccountHelper.GetBalance());
+        }
+    }
+}
