@@ -29,12 +29,23 @@ namespace Client.Tests
             return hall.data.lists.Single().order_no;
         }
 
-        private static string PublishAndTake(string player, string playerPwd, string playerPay)
+        internal static string PublishAndTake(string player, string playerPwd, string playerPay)
         {
             Session.As(Session.Publisher, Session.PublisherPwd);
             var orderNo = Publish(50);
             Session.As(player, playerPwd);
             Assert.Equal(0, OrderAPI.TakeOrder(AccountHelper.GetToken(), orderNo, playerPay).status);
+            return orderNo;
+        }
+
+        /// <summary>
+        /// A finished order of the publisher, who is signed in again at the end.
+        /// </summary>
+        internal static string PublishTakeAndFinish()
+        {
+            var orderNo = PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
+            Session.As(Session.Publisher, Session.PublisherPwd);
+            Assert.Equal("", OrderBLL.ConfirmDone(orderNo, Session.PublisherPay));
             return orderNo;
         }
 
