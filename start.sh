@@ -4,7 +4,7 @@
 # Without a display it runs under xvfb-run.
 set -u
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v curl >/dev/null; then
     apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth curl >/dev/null || exit 1
 fi
 export MONO_IOMAP=all

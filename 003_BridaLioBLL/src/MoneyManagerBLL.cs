@@ -96,8 +96,8 @@ namespace BridaLio.BLL
                 .RechargeInfoAdd(AccountHelper.GetToken(), type, amount, weapp_code);
             if (result == null)
             {
-                // This branch runs only when result is null, so setting status throws
-                // NullReferenceException here.
+                // No reply: a failed result is made here.
+                result = new Base<RechargeInfoAdd>();
                 result.status = 1;
                 result.message = "新增一条充值信息失败";
             }

@@ -3,7 +3,7 @@ using BridaLio.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
+using System.Security;
 
 namespace ApiServer
 {
@@ -331,7 +331,7 @@ namespace ApiServer
         public static byte[] RecordPage(string orderNo)
         {
             var order = Store.Orders.FirstOrDefault(x => x.order_no == orderNo);
-            var body = order == null ? "订单不存在" : WebUtility.HtmlEncode(order.game_area + " " + order.info.game_actor + "：" + _Status[order.status]);
+            var body = order == null ? "订单不存在" : SecurityElement.Escape(order.game_area + " " + order.info.game_actor + "：" + _Status[order.status]);
             return System.Text.Encoding.UTF8.GetBytes("<html><head><meta charset=\"utf-8\"></head><body>" + body + "</body></html>");
         }
 

@@ -1,7 +1,7 @@
 // Stand-in for the platform's web API server: announcements, the home frame, game data and double play.
 using BridaLio.Models;
 using System.Linq;
-using System.Net;
+using System.Security;
 using System.Text;
 
 namespace ApiServer
@@ -81,7 +81,7 @@ namespace ApiServer
         {
             var html = new StringBuilder("<html><head><meta charset=\"utf-8\"></head><body><ul>");
             foreach (var news in Store.News.OrderByDescending(x => x.updated_at))
-                html.Append("<li>" + WebUtility.HtmlEncode(news.title) + " " + news.updated_at + "</li>");
+                html.Append("<li>" + SecurityElement.Escape(news.title) + " " + news.updated_at + "</li>");
             html.Append("</ul></body></html>");
             return Encoding.UTF8.GetBytes(html.ToString());
         }

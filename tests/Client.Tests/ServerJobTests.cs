@@ -78,6 +78,9 @@ namespace Client.Tests
             Assert.Equal("代练中", taken.basic.order_status_desc);
             Assert.Equal("英雄联盟/电信区/艾欧尼亚", taken.basic.game_area);
             Assert.Contains("sd_examine", taken.policy);
+            var record = OrderBLL.QueryRecord(orderNo);
+            Assert.StartsWith("http://", record);
+            Assert.Contains("提莫", new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(record));
 
             var check = OrderAPI.ApplyCheck(AccountHelper.GetToken(), orderNo, "done.png", new MemoryStream(new byte[] { 137, 80, 78, 71 }), "已打到黄金");
             Assert.Equal(0, check.status);
