@@ -4,8 +4,9 @@
 # Without a display it runs under xvfb-run.
 set -u
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v curl >/dev/null; then
-    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth curl >/dev/null || exit 1
+# The screens show Chinese text, so a CJK font comes with them.
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v curl >/dev/null || [ ! -d /usr/share/fonts/truetype/wqy ]; then
+    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth curl fonts-wqy-microhei >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
 dotnet build BridaLio.sln -v q -nologo >/dev/null || { echo "build failed"; exit 1; }
@@ -32,5 +33,5 @@ case "${1:-}" in
     update) run 005_updateTest/bin/Debug/updateTest.exe ;;
     *)
         start_server
-        echo "The client does not compile whole yet (see 001_Client/Client.csproj)."; exit 1 ;;
+        run 001_Client/bin/Debug/Client.exe ;;
 esac

@@ -6,8 +6,9 @@ set -u
 cd "$(dirname "$0")"
 
 # Mono and Xvfb run the net48 programs and tests on a machine without Windows or a display.
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v curl >/dev/null; then
-    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth curl >/dev/null || exit 1
+# The screens show Chinese text, so a CJK font comes with them.
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v curl >/dev/null || [ ! -d /usr/share/fonts/truetype/wqy ]; then
+    apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth curl fonts-wqy-microhei >/dev/null || exit 1
 fi
 export MONO_IOMAP=all
 

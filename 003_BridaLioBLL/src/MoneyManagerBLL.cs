@@ -129,7 +129,8 @@ namespace BridaLio.BLL
             }
             else
             {
-                // The else branch also covers result being null, where this line throws.
+                // No reply at all is reported the same way as a missing charge.
+                result = result ?? new Base<RechargeCheck>();
                 result.status = 1;
                 result.message = StringHelper.GetValue(result.message, "未找到充值信息", true);
                 return result;

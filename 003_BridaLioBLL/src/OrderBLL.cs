@@ -1,6 +1,7 @@
 using BridaLio.API;
 using BridaLio.Models;
 using BridaLio.Tools;
+using System.IO;
 
 namespace BridaLio.BLL
 {
@@ -279,6 +280,172 @@ namespace BridaLio.BLL
             }
             // On success this is the record URL; otherwise the server message is shown as the page.
             return r.status == 0 ? r.data : r.message;
+        }
+        #endregion
+
+        #region 抢单大厅
+        /// <summary>
+        /// 抢单大厅订单列表
+        /// </summary>
+        public static ResHallTakeOrder QueryOrderForTakeHall(string chanType, int gameId, string serverCode, string title, int minPrice, int maxPrice, string danStart, string danEnd, int pageIndex, int pageSize, string orderBy)
+        {
+            var r = OrderAPI.QueryOrderForTakeHall(AccountHelper.GetToken(), chanType, gameId, serverCode, title, null, minPrice, maxPrice, danStart, danEnd, pageIndex, pageSize, orderBy);
+            if (r != null && r.data != null)
+            {
+                return r.data;
+            }
+            return null;
+        }
+        #endregion
+
+        #region 抢单
+        /// <summary>
+        /// 抢单（接手订单）
+        /// </summary>
+        public static string TakeOrder(string orderNo, string payPwd)
+        {
+            var r = OrderAPI.TakeOrder(AccountHelper.GetToken(), orderNo, payPwd);
+            if (r == null)
+            {
+                return "接单失败！";
+            }
+            return r.status == 0 ? string.Empty : StringHelper.GetValue(r.message, "接单失败！", true);
+        }
+        #endregion
+
+        #region 我接的订单
+        /// <summary>
+        /// 我接的订单
+        /// </summary>
+        /// <param name="status">pending处理中 finish已完成 fail已失败，空为全部</param>
+        /// <param name="cancelType">revocation撤销中 examine验收中 exception异常 arbitration仲裁中，空为不限</param>
+        public static ResMyTakeOrder QueryMyTakeOrders(int pageIndex, int pageSize, string field, string keyword, string status, string cancelType, int priceStart, int priceEnd)
+        {
+            var r = OrderAPI.QueryMyTakeOrders(AccountHelper.GetToken(), pageIndex, pageSize, field, keyword, null, 0, null, null, null, null, status, cancelType, null, null, priceStart, priceEnd, null);
+            if (r != null && r.data != null)
+            {
+                return r.data;
+            }
+            return null;
+        }
+        #endregion
+
+        #region 我发的订单
+        /// <summary>
+        /// 我发布的订单
+        /// </summary>
+        /// <param name="orderStatus">pending处理中 finish已结束 all全部</param>
+        public static ResMyPubOrder QueryPubOrders(string orderStatus, int pageIndex, int pageSize, int priceStart, int priceEnd, string startDate, string endDate, string field, string keyword)
+        {
+            var r = OrderAPI.QueryPubOrders(AccountHelper.GetToken(), orderStatus, pageSize, pageIndex, null, 0, priceStart, priceEnd, startDate, endDate, field, keyword, null, null, null, null);
+            if (r != null && r.data != null)
+            {
+                return r.data;
+            }
+            return null;
+        }
+        #endregion
+
+        #region 申请撤销
+        /// <summary>
+        /// 申请撤销订单
+        /// </summary>
+        public static string ApplyRepeal(string orderNo, string payByPublisher, string payBySoldier, string reason, string payPwd)
+        {
+            var r = OrderAPI.ApplyRepeal(AccountHelper.GetToken(), orderNo, payByPublisher, payBySoldier, reason, payPwd);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 提交异常
+        /// <summary>
+        /// 提交异常
+        /// </summary>
+        public static string ApplyException(string orderNo, string type, string content)
+        {
+            var r = OrderAPI.ApplyException(AccountHelper.GetToken(), orderNo, type, content);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 提交验收
+        /// <summary>
+        /// 提交验收（附截图）
+        /// </summary>
+        public static string ApplyCheck(string orderNo, string fileName, Stream image, string content)
+        {
+            var r = OrderAPI.ApplyCheck(AccountHelper.GetToken(), orderNo, fileName, image, content);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 补时
+        /// <summary>
+        /// 补时
+        /// </summary>
+        public static string AddTime(string orderNo, int hour)
+        {
+            var r = OrderAPI.AddTime(AccountHelper.GetToken(), orderNo, hour.ToString());
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 修改游戏密码
+        /// <summary>
+        /// 修改游戏密码
+        /// </summary>
+        public static string ChangeGamePwd(string orderNo, string gamePwd)
+        {
+            var r = OrderAPI.ChangeGamePwd(AccountHelper.GetToken(), orderNo, gamePwd);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 订单截图
+        /// <summary>
+        /// 订单截图列表
+        /// </summary>
+        public static ResOrderPictureList GetOrderPictures(string orderNo, int pageIndex, int pageSize)
+        {
+            var r = OrderAPI.GetOrderPictures(AccountHelper.GetToken(), orderNo, pageIndex, pageSize);
+            if (r != null && r.data != null)
+            {
+                return r.data;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 上传进度截图
+        /// </summary>
+        public static string UploadOrderImage(string orderNo, string fileName, Stream image, string content)
+        {
+            var r = OrderAPI.UploadOrderImage(AccountHelper.GetToken(), orderNo, fileName, image, content);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 订单留言
+        /// <summary>
+        /// 订单留言列表
+        /// </summary>
+        public static ResOrderMessageList GetOrderMessages(string orderNo, int pageIndex, int pageSize)
+        {
+            var r = OrderAPI.GetOrderMessages(AccountHelper.GetToken(), orderNo, pageIndex, pageSize);
+            if (r != null && r.data != null)
+            {
+                return r.data;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 发送留言
+        /// </summary>
+        public static string SendOrderMessage(string orderNo, string content)
+        {
+            var r = OrderAPI.SendOrderMessage(AccountHelper.GetToken(), orderNo, content);
+            return AccountBLL.PackageResult(r);
         }
         #endregion
     }

@@ -99,5 +99,27 @@ namespace BridaLio.BLL
             return AccountBLL.PackageResult(r);
         }
         #endregion
+
+        #region 添加员工
+        /// <summary>
+        /// 添加员工
+        /// </summary>
+        public static string AddStaff(string account, string nickname, string pwd, int roleId, string remarks)
+        {
+            var r = PermissionAPI.AddStaff(AccountHelper.GetToken(), account, nickname, pwd, roleId, remarks);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
+
+        #region 修改员工
+        /// <summary>
+        /// 修改员工（密码为空则不修改）
+        /// </summary>
+        public static string UpdateStaff(int accountId, string nickname, string pwd, int roleId, string remarks)
+        {
+            var r = PermissionAPI.UpdateStaff(AccountHelper.GetToken(), accountId, nickname, pwd, roleId, remarks);
+            return AccountBLL.PackageResult(r);
+        }
+        #endregion
     }
 }

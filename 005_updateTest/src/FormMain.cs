@@ -65,8 +65,8 @@ namespace updateTest
             foreach (FileInfo f in files)
             {
                 // Name checks are case-sensitive and apply in every subfolder, not just the top
-                // one.
-                if (f.Name != "Update.xml" && f.Name != "Client.exe" && f.Name != "updateTest.exe")
+                // one. The names picked with 选择文件 are skipped the same way.
+                if (f.Name != "Update.xml" && f.Name != "Client.exe" && f.Name != "updateTest.exe" && Array.IndexOf(txtNoNeed.Text.Split(','), f.Name) < 0)
                 {
                     // Example: "C:\Rel\sub" becomes "C:/Rel/sub/"; the leading slashes of a UNC
                     // path are dropped.
@@ -95,9 +95,10 @@ namespace updateTest
                     var path2 = Directory.GetCurrentDirectory();
                     var path3 = Application.StartupPath;
                     // Assumes the scanned folder lies under the startup folder: with StartupPath
-                    // "C:\App", "C:/App/bin/a.dll" yields "bin/a.dll". A path shorter than that
-                    // throws.
-                    relativeUri.InnerText = (uri.InnerText).Substring(path3.Length + 1);
+                    // "C:\App" (or "/app"), "C:/App/bin/a.dll" (or "app/bin/a.dll") yields
+                    // "bin/a.dll". The startup folder is measured as the path above is written,
+                    // without a leading slash. A path shorter than that throws.
+                    relativeUri.InnerText = (uri.InnerText).Substring(path3.Replace("\\", "/").TrimStart('/').Length + 1);
 
                     XmlElement updatetime = doc.CreateElement("lastupdatetime");
                     // Uses the current culture's format, so the text differs between machines.
@@ -162,7 +163,12 @@ namespace updateTest
 
         private void btnNoNeed_Click(object sender, EventArgs e)
         {
-
+            // The picked files' names, comma separated, are left out of Update.xml.
+            OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, InitialDirectory = txtWebUrl.Text };
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                txtNoNeed.Text = string.Join(",", Array.ConvertAll(dialog.FileNames, Path.GetFileName));
+            }
         }
     }
 }

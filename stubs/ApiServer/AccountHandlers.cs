@@ -16,7 +16,7 @@ namespace ApiServer
             r["user/info"] = q => Info(q.User);
             r["user/send_code"] = SendCode;
             r["user/check_code"] = q => new ResVerifyCode { verify_code = CodeMatches(q.Get("mobile"), q.Get("verify_code")) ? q.Get("verify_code") : string.Empty };
-            r["user/login_log"] = q => new LoginLog();
+            r["user/login_log"] = LoginLogs;
             r["user/avatar"] = q => { q.User.head_pic = Store.SaveImage(q.File); return null; };
             r["user/edit"] = Edit;
             r["user/change_pwd"] = q =>
@@ -75,6 +75,7 @@ namespace ApiServer
             var token = Guid.NewGuid().ToString("N");
             Store.Tokens[token] = account.account_id;
             account.logined_at = Store.Now();
+            Store.Logins.Add(new LoginRecord { id = Store.NextId(), account_id = account.account_id, login_time = account.logined_at, ip = q.Address, mac = q.Get("mac") });
             return new ResLogin
             {
                 account_id = account.account_id,
@@ -90,6 +91,14 @@ namespace ApiServer
             };
         }
 
+        private static LoginLog LoginLogs(Request q)
+        {
+            int total, pages;
+            var lists = Paging.Page(Store.Logins.Where(x => x.account_id == q.User.account_id && Paging.InDates(x.login_time, q)).OrderByDescending(x => x.id)
+                .Select(x => new LoginLogItem { id = x.id, username = q.User.account_name, login_time = x.login_time, ip = x.ip, ip_area = "本机", login_info = "客户端登录 " + x.mac }), q, 20, out total, out pages);
+            return new LoginLog { lists = lists, total = total, pages = pages };
+        }
+
         private static UserInfo Info(Account account)
         {
             return new UserInfo
@@ -102,7 +111,10 @@ namespace ApiServer
                 money_total = Store.Money(account.money_available + account.money_lock),
                 money_lock = Store.Money(account.money_lock),
                 money_available = Store.Money(account.money_available),
-                truename = account.truename
+                truename = account.truename,
+                qq = account.qq,
+                area = account.area,
+                signature = account.signature
             };
         }
 

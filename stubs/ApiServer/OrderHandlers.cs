@@ -35,7 +35,16 @@ namespace ApiServer
             r["soldier/hall"] = Hall;
             r["soldier/my"] = MyTaken;
             r["publisher/my"] = MyPublished;
-            r["order/statics"] = q => new ResOrderStat();
+            r["order/statics"] = q =>
+            {
+                var taken = Store.Orders.Where(x => x.soldier_id == q.User.account_id).ToList();
+                var sent = Store.Orders.Where(x => x.publisher_id == q.User.account_id).ToList();
+                return new ResOrderStat
+                {
+                    take_pending = taken.Count(x => _Running.Contains(x.status)), take_finish = taken.Count(x => x.status == "done"), take_fail = taken.Count(x => x.status == "revoked"),
+                    send_pending = sent.Count(x => x.status == "wait" || _Running.Contains(x.status)), send_finish = sent.Count(x => x.status == "done" || x.status == "revoked")
+                };
+            };
             r["order/detail"] = Detail;
             r["soldier/handle_check"] = q => { CheckTake(Store.GetOrder(q.Get("order_no")), q.User); return null; };
             r["soldier/handle"] = Take;

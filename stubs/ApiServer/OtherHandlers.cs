@@ -20,7 +20,11 @@ namespace ApiServer
             r["double/hall"] = q =>
             {
                 var order = MyOrder(q, q.Get("order_no"));
-                return new ResDoubleHall { order = new MyDoubleOrder { double_status = order.double_open ? "apply" : "none", double_status_desc = order.double_open ? "邀请中" : "未邀请", game_actor = order.info.game_actor, title = order.info.order_title, game_area = order.game_area } };
+                // The hall: other players' open invitations in the same game.
+                int total, pages;
+                var others = Paging.Page(Store.Orders.Where(x => x.double_open && x.soldier_id != q.User.account_id && x.game_name == order.game_name
+                    && (q.Get("kw") == string.Empty || x.info.order_title.Contains(q.Get("kw")) || x.info.game_actor.Contains(q.Get("kw")))), q, 20, out total, out pages);
+                return new ResDoubleHall { order = DoubleOrder(order), lists = others.Select(DoubleOrder).ToList(), total = total, pages = pages };
             };
             r["double/invite"] = q =>
             {
@@ -84,6 +88,11 @@ namespace ApiServer
                 html.Append("<li>" + SecurityElement.Escape(news.title) + " " + news.updated_at + "</li>");
             html.Append("</ul></body></html>");
             return Encoding.UTF8.GetBytes(html.ToString());
+        }
+
+        private static MyDoubleOrder DoubleOrder(OrderState order)
+        {
+            return new MyDoubleOrder { order_no = order.order_no, content = order.double_content, double_status = order.double_open ? "apply" : "none", double_status_desc = order.double_open ? "邀请中" : "未邀请", game_actor = order.info.game_actor, title = order.info.order_title, game_area = order.game_area };
         }
 
         private static OrderState MyOrder(Request q, string orderNo)

@@ -28,6 +28,10 @@ namespace ApiServer
         public Account User;
         public byte[] File;
         public string FileName;
+        /// <summary>
+        /// The caller's IP address.
+        /// </summary>
+        public string Address;
 
         /// <summary>
         /// A parameter, or "" when it was not sent.
@@ -174,7 +178,7 @@ namespace ApiServer
 
         private static Request Parse(HttpListenerRequest http)
         {
-            var request = new Request();
+            var request = new Request { Address = http.RemoteEndPoint.Address.ToString() };
             foreach (string key in http.QueryString.AllKeys.Where(x => x != null))
                 request.Parameters[key] = http.QueryString[key];
             if (http.HttpMethod == "POST" && http.ContentType != null && http.ContentType.StartsWith("multipart/form-data"))

@@ -33,6 +33,15 @@ namespace ApiServer
         public string logined_at;
     }
 
+    public class LoginRecord
+    {
+        public int id;
+        public int account_id;
+        public string login_time;
+        public string ip;
+        public string mac;
+    }
+
     public class FreezeRecord
     {
         public int id;
@@ -166,6 +175,7 @@ namespace ApiServer
         [JsonIgnore] public List<RoleState> Roles = new List<RoleState>();
         [JsonIgnore] public List<DoubleApply> Applies = new List<DoubleApply>();
         [JsonIgnore] public List<string> Feedbacks = new List<string>();
+        [JsonIgnore] public List<LoginRecord> Logins = new List<LoginRecord>();
 
         private int _NextId = 1;
 
@@ -230,6 +240,7 @@ namespace ApiServer
             account.money_lock += amount;
             var record = new FreezeRecord { id = NextId(), account_id = account.account_id, order_no = orderNo, amount = amount, kind = kind, created_at = Now(), lock_note = note };
             Freezes.Add(record);
+            AddMoneyRecord(account, orderNo, "冻结", -amount, note);
             return record;
         }
 
@@ -245,6 +256,7 @@ namespace ApiServer
             record.unlocked = true;
             record.unlock_at = Now();
             record.unlock_note = note;
+            AddMoneyRecord(account, record.order_no, "解冻", record.amount, note);
         }
 
         /// <summary>

@@ -581,10 +581,9 @@ namespace Client.Forms
         {
             EnumOperation opration = EnumOperation.None;
             // This maps the clicked text back to an operation by comparing descriptions. The scan
-            // stops at CancelApplyArbitration, so that value must stay the last one in
-            // EnumOperation and every description must be unique. If the text matches none, the
+            // runs up to Count, so every description must be unique. If the text matches none, the
             // operation stays None and falls to the default branch.
-            for (EnumOperation item = EnumOperation.None; item <= EnumOperation.CancelApplyArbitration; item++)
+            for (EnumOperation item = EnumOperation.None; item < EnumOperation.Count; item++)
             {
                 if (item.GetDescription().Equals(btnText))
                 {

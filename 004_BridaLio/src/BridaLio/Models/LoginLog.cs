@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace BridaLio.Models
 {
     /// <summary>
@@ -5,5 +7,19 @@ namespace BridaLio.Models
     /// </summary>
     public class LoginLog
     {
+        /// <summary>
+        /// 日志列表
+        /// </summary>
+        public List<LoginLogItem> lists { get; set; }
+
+        /// <summary>
+        /// 总记录数
+        /// </summary>
+        public int total { get; set; }
+
+        /// <summary>
+        /// 总页数
+        /// </summary>
+        public int pages { get; set; }
     }
 }

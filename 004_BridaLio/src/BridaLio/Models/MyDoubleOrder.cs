@@ -6,6 +6,16 @@ namespace BridaLio.Models
     public class MyDoubleOrder
     {
         /// <summary>
+        /// 订单编号
+        /// </summary>
+        public string order_no { get; set; }
+
+        /// <summary>
+        /// 邀请内容
+        /// </summary>
+        public string content { get; set; }
+
+        /// <summary>
         /// 双排状态：apply 邀请中
         /// </summary>
         public string double_status { get; set; }

@@ -49,5 +49,20 @@ namespace BridaLio.Models
         /// 真实姓名
         /// </summary>
         public string truename { get; set; }
+
+        /// <summary>
+        /// QQ
+        /// </summary>
+        public string qq { get; set; }
+
+        /// <summary>
+        /// 所在地区
+        /// </summary>
+        public string area { get; set; }
+
+        /// <summary>
+        /// 个性签名
+        /// </summary>
+        public string signature { get; set; }
     }
 }
