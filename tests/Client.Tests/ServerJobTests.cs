@@ -97,7 +97,7 @@ namespace Client.Tests
 
             Session.As(Session.Player, Session.PlayerPwd);
             Assert.Equal(playerBefore + 50, Session.Balance());
-            var income = MoneyManagerBLL.QueryMoneyInfo(null, orderNo, 1, 20, null, null).lists.Single();
+            var income = MoneyManagerBLL.QueryMoneyInfo("订单收入", orderNo, 1, 20, null, null).lists.Single();
             Assert.Equal("订单收入", income.type_desc);
             Assert.Equal("50.00", income.amount);
             var freezes = MoneyManagerBLL.QueryFreezeInfo("unlock", orderNo, 1, 20, null, null).lists;

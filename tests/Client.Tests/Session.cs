@@ -1,4 +1,7 @@
 using BridaLio.BLL;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using BridaLio.Models;
 using Xunit;
 
@@ -28,6 +31,18 @@ namespace Client.Tests
         {
             AccountHelper.Refresh();
             return decimal.Parse(AccountHelper.GetBalance());
+        }
+
+        /// <summary>
+        /// The last SMS code the ApiServer printed for a phone (test.sh keeps its console in server.log).
+        /// </summary>
+        public static string SmsCode(string mobile)
+        {
+            var log = Path.Combine(Application.StartupPath, "../../../../stubs/ApiServer/bin/Debug/server.log");
+            using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return reader.ReadToEnd().Split('\n').Last(x => x.StartsWith("SMS code for " + mobile + " ")).Split(' ').Last().Trim();
+            }
         }
     }
 }

@@ -43,22 +43,69 @@ namespace Client.Tests
         /// </summary>
         public static List<string> AnswerMessageBoxes(Action action)
         {
+            return Answer(action, null);
+        }
+
+        /// <summary>
+        /// Runs an action; every other modal dialog it opens is handed once to the answer, which
+        /// fills it and clicks its button. Message boxes are answered yes, or OK. Returns their texts.
+        /// </summary>
+        public static List<string> Answer(Action action, Action<Form> answer)
+        {
             var texts = new List<string>();
+            var answered = new HashSet<Form>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
+                    foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.GetType().Name != "MessageBoxForm" && answer != null && !answered.Contains(x)).ToList())
+                    {
+                        answered.Add(dialog);
+                        answer(dialog);
+                    }
                     foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
                     {
                         texts.Add(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(box)).FirstOrDefault(x => x != box.Text && !string.IsNullOrEmpty(x)));
-                        box.DialogResult = box.Controls.OfType<Button>().Any(x => x.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+                        box.DialogResult = box.Controls.OfType<Button>().Any(x => x.DialogResult == DialogResult.Yes || x.Text.Replace("&", "") == "Yes") ? DialogResult.Yes : DialogResult.OK;
                     }
                 };
                 timer.Start();
                 action();
             }
             return texts;
+        }
+
+        /// <summary>
+        /// Answers the pay-password dialog with the given password.
+        /// </summary>
+        public static void PayPassword(Form dialog, string password)
+        {
+            var form = dialog as Client.Forms.FormInputPayPwd;
+            if (form == null) return;
+            Field<TextBox>(form, "txtPayPwd").Text = password;
+            Click(Field<Control>(form, "btnOK"));
+        }
+
+        /// <summary>
+        /// Calls a form's private method, as its button or grid click would.
+        /// </summary>
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
+        }
+
+        /// <summary>
+        /// The first control of a type inside a form, such as a panel a tab created.
+        /// </summary>
+        public static T Find<T>(Control root) where T : Control
+        {
+            foreach (Control child in root.Controls)
+            {
+                var found = child as T ?? Find<T>(child);
+                if (found != null) return found;
+            }
+            return null;
         }
     }
 }
