@@ -17,7 +17,16 @@ namespace Client.Tests
     {
         private static string Publish(decimal price, string payPwd = Session.PublisherPay)
         {
-            var title = "上分" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string title;
+            return Publish(price, out title, payPwd);
+        }
+
+        /// <summary>
+        /// Publishes a VIP order on 艾欧尼亚 as the signed-in account; returns its number and title.
+        /// </summary>
+        internal static string Publish(decimal price, out string title, string payPwd = Session.PublisherPay)
+        {
+            title = "上分" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var order = new OrderCreate
             {
                 order_title = title, server_code = "LOL-DX-01", order_price = price, order_add_price = 0, safe_money = 10, speed_money = 5,
