@@ -229,6 +229,8 @@ namespace ApiServer
 
         private static bool Search(OrderState order, Request q)
         {
+            if ((q.GetInt("price_start") > 0 && order.info.order_price < q.GetInt("price_start")) || (q.GetInt("price_end") > 0 && order.info.order_price > q.GetInt("price_end")))
+                return false;
             var kw = q.Get("kw");
             if (kw == string.Empty) return true;
             switch (q.Get("field"))
