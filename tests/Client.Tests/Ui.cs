@@ -61,7 +61,9 @@ namespace Client.Tests
                     foreach (var dialog in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.GetType().Name != "MessageBoxForm" && answer != null && !answered.Contains(x)).ToList())
                     {
                         answered.Add(dialog);
-                        answer(dialog);
+                        // Answered from the message queue, not inside this tick, so that a dialog the
+                        // answer opens in turn is answered by the next ticks.
+                        dialog.BeginInvoke(new Action(() => answer(dialog)));
                     }
                     foreach (var box in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
                     {
