@@ -109,5 +109,24 @@ namespace Client.Tests
             }
             return null;
         }
+
+        /// <summary>
+        /// Answers a save-file dialog with the given path.
+        /// </summary>
+        public static void SaveAs(Form dialog, string path)
+        {
+            var name = All<ComboBox>(dialog).First(x => x.DropDownStyle == ComboBoxStyle.DropDown);
+            name.Text = path;
+            Click(All<Button>(dialog).First(x => x.Text.Replace("&", "") == "Save"));
+        }
+
+        private static IEnumerable<T> All<T>(Control root) where T : Control
+        {
+            foreach (Control child in root.Controls)
+            {
+                if (child is T) yield return (T)child;
+                foreach (var found in All<T>(child)) yield return found;
+            }
+        }
     }
 }
