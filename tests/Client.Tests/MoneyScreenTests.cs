@@ -75,7 +75,7 @@ namespace Client.Tests
                 // The export writes the shown rows through the save dialog.
                 var file = Path.Combine(Path.GetTempPath(), "freeze_" + Guid.NewGuid().ToString("N") + ".xls");
                 Ui.Click(Ui.Field<Control>(Ui.Find<PanelMoneyInfo>(form), "tabFreeze"));
-                var messages = Ui.Answer(() => Ui.Click(Ui.Field<Control>(freeze, "btnExport")), dialog => Ui.SaveAs(dialog, file));
+                var messages = Ui.Answer(() => Ui.Click(Ui.Field<Control>(freeze, "btnExport")), dialog => Ui.FileDialog(dialog, file));
                 Assert.Equal(new[] { file + " 保存成功" }, messages);
                 using (var stream = File.OpenRead(file))
                 {

@@ -12,6 +12,12 @@ namespace Client.Tests
     /// </summary>
     public static class Ui
     {
+        static Ui()
+        {
+            // Mono's file dialogs open in the Desktop folder and refuse to work when it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
@@ -111,13 +117,21 @@ namespace Client.Tests
         }
 
         /// <summary>
-        /// Answers a save-file dialog with the given path.
+        /// Answers a file dialog with the given path and its Save or Open button.
         /// </summary>
-        public static void SaveAs(Form dialog, string path)
+        public static void FileDialog(Form dialog, string path, string button = "Save")
         {
             var name = All<ComboBox>(dialog).First(x => x.DropDownStyle == ComboBoxStyle.DropDown);
-            name.Text = path;
-            Click(All<Button>(dialog).First(x => x.Text.Replace("&", "") == "Save"));
+            var ok = All<Button>(dialog).First(x => x.Text.Replace("&", "") == button);
+            // Mono's dialog may not take the first click while it is still settling: repeat until it closes.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                if (dialog.IsDisposed || !dialog.Visible) { timer.Dispose(); return; }
+                name.Text = path;
+                Click(ok);
+            };
+            timer.Start();
         }
 
         private static IEnumerable<T> All<T>(Control root) where T : Control

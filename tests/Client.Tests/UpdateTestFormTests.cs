@@ -32,7 +32,36 @@ namespace Client.Tests
                     var files = XDocument.Parse(xml).Root.Elements("File").ToList();
                     Assert.Equal(new[] { "a.dll", "b.txt" }, files.Select(x => (string)x.Element("name")));
                     Assert.Equal(new[] { "1", "2" }, files.Select(x => (string)x.Element("size")));
+                    // The uri is the path below the tool's folder.
+                    var below = Path.GetFileName(folder);
+                    Assert.Equal(new[] { below + "/a.dll", below + "/bin/b.txt" }, files.Select(x => (string)x.Element("uri")));
                     Assert.Equal(xml, Field<RichTextBox>(form, "rtbXml").Text);
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ChooseFilesButton_LeavesThePickedFilesOutOfTheManifest()
+        {
+            var folder = Path.Combine(Application.StartupPath, "release_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "keep.dll"), "k");
+            File.WriteAllText(Path.Combine(folder, "debug.log"), "d");
+            try
+            {
+                using (var form = new updateTest.FormMain())
+                {
+                    form.Show();
+                    Field<TextBox>(form, "txtWebUrl").Text = folder;
+                    Ui.Answer(() => Field<Button>(form, "btnNoNeed").PerformClick(), dialog => Ui.FileDialog(dialog, Path.Combine(folder, "debug.log"), "Open"));
+                    Assert.Equal("debug.log", Field<TextBox>(form, "txtNoNeed").Text);
+                    Field<Button>(form, "btnCreate").PerformClick();
+                    var files = XDocument.Parse(File.ReadAllText("Update.xml")).Root.Elements("File");
+                    Assert.Equal(new[] { "keep.dll" }, files.Select(x => (string)x.Element("name")));
                 }
             }
             finally

@@ -38,5 +38,12 @@ namespace BridaLio.Ctrls
             Text = string.Format("{0}秒后重新发送", _Seconds);
             _Timer.Start();
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The countdown stops with the button.
+            if (disposing) _Timer.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
