@@ -57,19 +57,19 @@ namespace Client.Forms
             // 
             this.gcGame.GameChanged += new System.EventHandler(this.gcGame_GameChanged);
             this.gcGame.Location = new System.Drawing.Point(120, 10);
-            this.gcGame.Size = new System.Drawing.Size(380, 24);
+            this.gcGame.Size = new System.Drawing.Size(500, 24);
             this.gcGame.Name = "gcGame";
             // 
             // lblDan
             // 
             this.lblDan.AutoSize = true;
-            this.lblDan.Location = new System.Drawing.Point(510, 14);
+            this.lblDan.Location = new System.Drawing.Point(630, 14);
             this.lblDan.Name = "lblDan";
             this.lblDan.Text = "段位：";
             // 
             // cbDanStart
             // 
-            this.cbDanStart.Location = new System.Drawing.Point(550, 10);
+            this.cbDanStart.Location = new System.Drawing.Point(670, 10);
             this.cbDanStart.Size = new System.Drawing.Size(90, 22);
             this.cbDanStart.Name = "cbDanStart";
             this.cbDanStart.TabIndex = 2;
@@ -77,13 +77,13 @@ namespace Client.Forms
             // lblDanTo
             // 
             this.lblDanTo.AutoSize = true;
-            this.lblDanTo.Location = new System.Drawing.Point(645, 14);
+            this.lblDanTo.Location = new System.Drawing.Point(765, 14);
             this.lblDanTo.Name = "lblDanTo";
             this.lblDanTo.Text = "至";
             // 
             // cbDanEnd
             // 
-            this.cbDanEnd.Location = new System.Drawing.Point(665, 10);
+            this.cbDanEnd.Location = new System.Drawing.Point(785, 10);
             this.cbDanEnd.Size = new System.Drawing.Size(90, 22);
             this.cbDanEnd.Name = "cbDanEnd";
             this.cbDanEnd.TabIndex = 3;

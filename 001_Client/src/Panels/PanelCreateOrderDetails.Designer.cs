@@ -76,7 +76,7 @@ namespace Client.Panels
             // gcGame
             // 
             this.gcGame.Location = new System.Drawing.Point(105, 58);
-            this.gcGame.Size = new System.Drawing.Size(380, 24);
+            this.gcGame.Size = new System.Drawing.Size(500, 24);
             this.gcGame.Name = "gcGame";
             // 
             // lblPrice
@@ -332,7 +332,7 @@ namespace Client.Panels
             this.Controls.Add(this.btnSelectChannel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "PanelCreateOrderDetails";
-            this.Shown += new System.EventHandler(this.PanelCreateOrderDetails_Shown);
+            this.Load += new System.EventHandler(this.PanelCreateOrderDetails_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

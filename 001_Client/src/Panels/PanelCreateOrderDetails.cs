@@ -22,7 +22,7 @@ namespace Client.Panels
             ShowChannel();
         }
 
-        private void PanelCreateOrderDetails_Shown(object sender, EventArgs e)
+        private void PanelCreateOrderDetails_Load(object sender, EventArgs e)
         {
             gcGame.InitData();
         }

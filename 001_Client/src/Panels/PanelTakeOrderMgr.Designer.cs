@@ -80,7 +80,7 @@ namespace Client.Panels
             // pnlStatus
             // 
             this.pnlStatus.Location = new System.Drawing.Point(10, 42);
-            this.pnlStatus.Size = new System.Drawing.Size(600, 30);
+            this.pnlStatus.Size = new System.Drawing.Size(700, 30);
             this.pnlStatus.Name = "pnlStatus";
             // 
             // cbField
