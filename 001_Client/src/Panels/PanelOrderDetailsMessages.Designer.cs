@@ -23,7 +23,7 @@ namespace Client.Panels
             // chat
             // 
             this.chat.Location = new System.Drawing.Point(10, 10);
-            this.chat.Size = new System.Drawing.Size(835, 610);
+            this.chat.Size = new System.Drawing.Size(835, 520);
             this.chat.Name = "chat";
             // 
             // PanelOrderDetailsMessages

@@ -68,7 +68,7 @@ namespace Client.Panels
 });
             this.listPictures.ReadOnly = true;
             this.listPictures.Location = new System.Drawing.Point(20, 50);
-            this.listPictures.Size = new System.Drawing.Size(815, 560);
+            this.listPictures.Size = new System.Drawing.Size(815, 470);
             this.listPictures.Name = "listPictures";
             this.listPictures.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.listPictures_CellDoubleClick);
             // 
