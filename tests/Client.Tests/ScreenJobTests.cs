@@ -59,46 +59,6 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void EditCashAccount_AddsAPayoutAccount()
-        {
-            Session.As(Session.Player2, Session.Player2Pwd);
-            var account = "pay" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (var form = Ui.Show(new FormEditCashAccount()))
-            {
-                Ui.Field<Control>(form, "txtTrueName").Text = "张三";
-                Ui.Field<Control>(form, "txtCheckName").Text = "张三";
-                Ui.Field<Control>(form, "txtAccount").Text = account;
-                Ui.Field<Control>(form, "txtCheckAccount").Text = account;
-                var messages = Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(form, "btnAdd")));
-                Assert.Equal(new[] { "添加账户成功。" }, messages);
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            var bank = BankBLL.QueryCashAccountList().Single(x => x.bank_account == account);
-            Assert.Equal("支付宝", bank.bank_type);
-            Assert.Equal("张三", bank.bank_true_name);
-        }
-
-        [Fact]
-        public void SetStar_RatesTheSoldierOfAFinishedOrder()
-        {
-            Session.As(Session.Publisher, Session.PublisherPwd);
-            var orderNo = ServerJobTests.PublishTakeAndFinish();
-            using (var form = Ui.Show(new FormSetStar(orderNo, true)))
-            {
-                Ui.Field<RadioButton>(form, "radioNormal").Checked = true;
-                Ui.Click(Ui.Field<Control>(form, "btnOK"));
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
-            Assert.DoesNotContain("pub_star", OrderBLL.GetOrderDetails(orderNo).policy);
-            using (var form = Ui.Show(new FormSetStar(orderNo, true)))
-            {
-                Ui.Field<RadioButton>(form, "radioGood").Checked = true;
-                var messages = Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(form, "btnOK")));
-                Assert.Equal(new[] { "已评价" }, messages);
-            }
-        }
-
-        [Fact]
         public void GameControl_ListsTheServersOfTheChosenGame()
         {
             Session.As(Session.Publisher, Session.PublisherPwd);

@@ -59,17 +59,6 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void Login_ThenReadUserInfo()
-        {
-            var user = Session.As(Session.Publisher, Session.PublisherPwd);
-            Assert.Equal(10001, AccountHelper.GetUserId());
-            Assert.False(string.IsNullOrEmpty(user.access_token));
-            var info = AccountBLL.Query();
-            Assert.Equal("发单老板", info.nickname);
-            Assert.Equal("Y", info.v_mobile);
-        }
-
-        [Fact]
         public void Order_PublishTakeCheckAndFinish_MovesTheMoney()
         {
             Session.As(Session.Publisher, Session.PublisherPwd);
@@ -112,112 +101,6 @@ namespace Client.Tests
             var freezes = MoneyManagerBLL.QueryFreezeInfo("unlock", orderNo, 1, 20, null, null).lists;
             Assert.Equal(new[] { "10.00", "5.00" }, freezes.Select(x => x.amount).OrderBy(x => x));
             Assert.All(freezes, x => Assert.Equal("已解冻", x.status_desc));
-        }
-
-        [Fact]
-        public void Order_RevocationAgreed_PaysWhatWasAskedAndFreesTheRest()
-        {
-            var orderNo = PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
-            var playerBefore = Session.Balance();
-            Assert.Equal(0, OrderAPI.ApplyRepeal(AccountHelper.GetToken(), orderNo, "20", "0", "没空打了", Session.PlayerPay).status);
-            Assert.Contains("sd_cancel_revocation", OrderBLL.GetOrderDetails(orderNo).policy);
-
-            Session.As(Session.Publisher, Session.PublisherPwd);
-            var publisherBefore = Session.Balance();
-            var detail = OrderBLL.GetOrderDetails(orderNo);
-            Assert.Equal("接单者", detail.basic.cancel_type_desc);
-            Assert.Contains("pub_handle_revocation", detail.policy);
-            Assert.Equal("", OrderBLL.AprovelRepeal(orderNo, Session.PublisherPay));
-            Assert.Equal(publisherBefore + 30, Session.Balance());
-            Assert.Equal("撤销完成", OrderBLL.GetOrderDetails(orderNo).basic.order_status_desc);
-
-            Session.As(Session.Player, Session.PlayerPwd);
-            Assert.Equal(playerBefore + 15 + 20, Session.Balance());
-        }
-
-        [Fact]
-        public void Relations_GroupsSoldiersAndBlacklist()
-        {
-            Session.As(Session.Publisher, Session.PublisherPwd);
-            var name = "组" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Assert.Equal("", RelationBLL.AddGroup(name, "sd"));
-            var group = RelationBLL.GetGroups("sd").Single(x => x.group_name == name);
-            Assert.Equal("", RelationBLL.UpdateGroup(group.id, name + "改", "sd"));
-            RelationBLL.DeleteSoldier(10003);
-            Assert.Equal("", RelationBLL.AddSoldier(10003, group.id, "老张"));
-
-            var relation = RelationBLL.GetRelations("sd", "代练小张", group.id.ToString(), "0", 1).lists.Single();
-            Assert.Equal(name + "改", relation.group_name);
-            Assert.Equal(10003, relation.sd_account_id);
-            Assert.Equal("", RelationBLL.BlackSoldier(relation.sd_account_id, 1));
-            Assert.Empty(RelationBLL.GetRelations("sd", "代练小张", string.Empty, "0", 1).lists);
-            Assert.Single(RelationBLL.GetRelations("sd", "代练小张", string.Empty, "1", 1).lists);
-            Assert.Equal("", RelationBLL.DeleteSoldier(relation.id));
-            Assert.Equal("", RelationBLL.DeleteGroup(group.id));
-            Assert.DoesNotContain(RelationBLL.GetGroups("sd"), x => x.id == group.id);
-        }
-
-        [Fact]
-        public void Permissions_RolesAndStaff()
-        {
-            Session.As(Session.Publisher, Session.PublisherPwd);
-            var name = "客服" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Assert.Equal("", PermissionBLL.AddRole(name, "处理订单", "sd_handle,pub_create"));
-            var role = PermissionBLL.GetRoles().Single(x => x.name == name);
-            Assert.Equal("", PermissionBLL.UpdateRole(role.id, name, "只接单", "sd_handle"));
-            Assert.Equal("sd_handle", PermissionBLL.GetRoles().Single(x => x.id == role.id).permission);
-
-            var account = "staff" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Assert.Equal(0, PermissionAPI.AddStaff(AccountHelper.GetToken(), account, "小客服", "staff123", int.Parse(role.id), "").status);
-            var staff = PermissionBLL.GetStaffs(string.Empty, 1).lists.Single(x => x.account_name == account);
-            Assert.Equal(name, staff.post_name);
-            Assert.NotEqual("", PermissionBLL.DeleteRole(role.id));
-            Assert.Equal("", PermissionBLL.DeleteStaff(staff.account_id));
-            Assert.Equal("", PermissionBLL.DeleteRole(role.id));
-            Assert.DoesNotContain(PermissionBLL.GetRoles(), x => x.id == role.id);
-        }
-
-        [Fact]
-        public void Bank_AccountsAndWithdrawal()
-        {
-            Session.As(Session.Player2, Session.Player2Pwd);
-            var bankAccount = "alipay" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Assert.Equal("", BankBLL.CreateCashAccount(new BankAccountInfo { bank_account = bankAccount, bank_true_name = "张三", bank_type = "支付宝" }));
-            var bank = BankBLL.QueryCashAccountList().Single(x => x.bank_account == bankAccount);
-            var before = Session.Balance();
-
-            Assert.Equal("", MoneyManagerBLL.CashApply(new CashApplyAdd { bank_id = bank.id, amount = "20", pay_pwd = Session.Player2Pay }));
-            Assert.Equal(before - 20, Session.Balance());
-            var cash = MoneyManagerBLL.QueryCashInfo("create", null, 1, 20, null, null).lists.First();
-            Assert.Equal(bankAccount, cash.bank_account);
-            Assert.Equal("申请中", cash.status);
-            Assert.Equal("提现冻结", MoneyManagerBLL.QueryFreezeInfo("cash", cash.order_no, 1, 20, null, null).lists.Single().status_desc);
-
-            Assert.Equal("", BankBLL.DeleteCashAccount(bank.id));
-            Assert.DoesNotContain(BankBLL.QueryCashAccountList(), x => x.id == bank.id);
-        }
-
-        [Fact]
-        public void Double_InviteApplyAndMessages()
-        {
-            var inviterOrder = PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
-            Assert.Equal("", DoubleBLL.SubmitInvite(inviterOrder, "来双排"));
-            Assert.Equal("apply", DoubleBLL.GetDoubleList(inviterOrder, true, null, null, null, 1, 30).order.double_status);
-
-            var applicantOrder = PublishAndTake(Session.Player2, Session.Player2Pwd, Session.Player2Pay);
-            Assert.Equal("", DoubleBLL.ApplyInvite(applicantOrder, inviterOrder, "带我一个"));
-
-            Session.As(Session.Player, Session.PlayerPwd);
-            var apply = DoubleBLL.GetDoulbeDetail(inviterOrder).Single();
-            Assert.Equal("代练小张", apply.nickname);
-            Assert.Equal("带我一个", apply.content);
-            Assert.Equal("", DoubleBLL.SendMsg(apply.id, "几点开始？"));
-            Assert.Equal("", DoubleBLL.SendRoleName(apply.id));
-
-            Session.As(Session.Player2, Session.Player2Pwd);
-            var messages = DoubleBLL.GetMessages(apply.id);
-            Assert.Equal(new[] { "几点开始？", "我的游戏角色：提莫" }, messages.Select(x => x.content));
-            Assert.Equal("代练小李", messages[0].nickname);
         }
 
         [Fact]

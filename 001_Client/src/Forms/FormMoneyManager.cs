@@ -10,10 +10,6 @@ namespace Client.Forms
     /// </summary>
     public partial class FormMoneyManager : Form
     {
-        private PanelMoneyInfo _MoneyInfo = null;
-        private PanelFreezeInfo _FreezeInfo = null;
-        private PanelRechargeInfo _RechargeInfo = null;
-        private PanelCashInfo _CashInfo = null;
         private Dictionary<MoneyMangerTabs, Form> _Panels = new Dictionary<MoneyMangerTabs, Form>();
 
         public FormMoneyManager()
@@ -30,18 +26,18 @@ namespace Client.Forms
 
         private void InitTabs()
         {
-            _MoneyInfo = new PanelMoneyInfo();
-            _MoneyInfo.ShowTabHandler += ShowTab;
-            _FreezeInfo = new PanelFreezeInfo();
-            _FreezeInfo.ShowTabHandler += ShowTab;
-            _RechargeInfo = new PanelRechargeInfo();
-            _RechargeInfo.ShowTabHandler += ShowTab;
-            _CashInfo = new PanelCashInfo();
-            _CashInfo.ShowTabHandler += ShowTab;
-            _Panels.Add(MoneyMangerTabs.MoneyInfo, _MoneyInfo);
-            _Panels.Add(MoneyMangerTabs.FreezeInfo, _FreezeInfo);
-            _Panels.Add(MoneyMangerTabs.RechargeInfo, _RechargeInfo);
-            _Panels.Add(MoneyMangerTabs.CashInfo, _CashInfo);
+            var moneyInfo = new PanelMoneyInfo();
+            moneyInfo.ShowTabHandler += ShowTab;
+            var freezeInfo = new PanelFreezeInfo();
+            freezeInfo.ShowTabHandler += ShowTab;
+            var rechargeInfo = new PanelRechargeInfo();
+            rechargeInfo.ShowTabHandler += ShowTab;
+            var cashInfo = new PanelCashInfo();
+            cashInfo.ShowTabHandler += ShowTab;
+            _Panels.Add(MoneyMangerTabs.MoneyInfo, moneyInfo);
+            _Panels.Add(MoneyMangerTabs.FreezeInfo, freezeInfo);
+            _Panels.Add(MoneyMangerTabs.RechargeInfo, rechargeInfo);
+            _Panels.Add(MoneyMangerTabs.CashInfo, cashInfo);
             foreach (Form panel in _Panels.Values)
             {
                 panel.TopLevel = false;
