@@ -51,9 +51,11 @@ namespace ApiServer
             r["order/revocation"] = ApplyRevocation;
             r["order/cancel_revocation"] = q =>
             {
-                var order = Party(q, "revocation");
+                var order = Party(q, "revocation", "kf");
                 if (order.cancel_by != Side(order, q.User)) throw new ApiException("只能取消自己发起的撤销");
                 Back(order);
+                // From customer service, the revocation goes with it.
+                if (order.status == "revocation") Back(order);
                 return null;
             };
             r["order/agree_revocation"] = AgreeRevocation;
@@ -281,8 +283,8 @@ namespace ApiServer
                     order_status_desc = _Status[order.status],
                     order_lock_desc = order.locked ? "锁定" : "未锁定",
                     cancel_type_desc = order.cancel_by == "pub" ? "发单者" : order.cancel_by == "sd" ? "接单者" : string.Empty,
-                    msg_pub_cancel = order.status == "revocation" && order.cancel_by == "pub" ? "Y" : "N",
-                    msg_sd_cancel = order.status == "revocation" && order.cancel_by == "sd" ? "Y" : "N",
+                    msg_pub_cancel = order.cancel_by == "pub" ? "Y" : "N",
+                    msg_sd_cancel = order.cancel_by == "sd" ? "Y" : "N",
                     game_area = order.game_area,
                     game_name = order.game_name,
                     game_account = side == null ? string.Empty : order.info.game_account,
@@ -297,7 +299,8 @@ namespace ApiServer
         }
 
         /// <summary>
-        /// What the asking side may do with the order now, most important first.
+        /// What the asking side may do with the order now, in the client's button order: the operation sets
+        /// that FormOrderDetails names for each status, at most four buttons.
         /// </summary>
         private static List<string> Policy(OrderState order, string side)
         {
@@ -307,17 +310,17 @@ namespace ApiServer
                 p.Add("sd_handle");
                 return p;
             }
-            var lockKey = order.locked ? "pub_unlock" : "pub_lock";
             if (side == "pub")
             {
+                var running = order.locked ? new[] { "pub_unlock", "pub_revocation" } : new[] { "pub_lock", "pub_revocation", "pub_add_money", "pub_add_time" };
                 switch (order.status)
                 {
-                    case "wait": p.AddRange(new[] { "pub_edit", "pub_change_game_pwd", "pub_delete", "pub_add_money", "pub_add_time", "pub_note" }); break;
-                    case "ing": p.AddRange(new[] { "order_message", "order_progress", "pub_revocation", "pub_kf", lockKey, "pub_add_money", "pub_add_time", "pub_change_game_pwd", "pub_note" }); break;
-                    case "examine": p.AddRange(new[] { "order_message", "order_progress", "pub_over", "pub_revocation", "pub_kf", lockKey, "pub_note" }); break;
-                    case "exception": p.AddRange(new[] { "order_message", "order_progress", "pub_revocation", "pub_kf", lockKey, "pub_add_time", "pub_change_game_pwd", "pub_note" }); break;
+                    case "wait": p.AddRange(new[] { "pub_edit", "pub_change_game_pwd", "pub_delete", "pub_note" }); break;
+                    case "ing": p.AddRange(new[] { "order_message", "order_progress" }.Concat(running).Concat(new[] { "pub_change_game_pwd", "pub_note" })); break;
+                    case "examine": p.AddRange(new[] { "order_message", "order_progress", "pub_revocation", "pub_over", "pub_note" }); break;
+                    case "exception": p.AddRange(new[] { "order_message", "order_progress" }.Concat(running).Concat(new[] { "pub_change_game_pwd", "pub_note" })); break;
                     case "revocation": p.AddRange(order.cancel_by == "pub" ? new[] { "order_message", "pub_cancel_revocation", "pub_kf" } : new[] { "order_message", "pub_handle_revocation", "pub_kf" }); break;
-                    case "kf": p.AddRange(new[] { "order_message", "order_kf_revocation" }); break;
+                    case "kf": p.AddRange(order.cancel_by == "pub" ? new[] { "order_message", "pub_cancel_revocation" } : new[] { "order_message", "pub_handle_revocation", "order_kf_revocation" }); break;
                     case "done": p.Add("order_message"); if (order.sd_star == null) p.Add("pub_star"); break;
                     default: p.Add("order_message"); break;
                 }
@@ -325,11 +328,11 @@ namespace ApiServer
             }
             switch (order.status)
             {
-                case "ing": p.AddRange(new[] { "order_message", "order_progress", "sd_examine", "sd_exception", "sd_revocation", "sd_kf", "sd_note" }); break;
-                case "examine": p.AddRange(new[] { "order_message", "order_progress", "sd_cancel_examine", "sd_revocation", "sd_kf", "sd_note" }); break;
-                case "exception": p.AddRange(new[] { "order_message", "order_progress", "sd_cancel_exception", "sd_revocation", "sd_kf", "sd_note" }); break;
+                case "ing": p.AddRange(order.locked ? new[] { "order_message", "order_progress", "sd_revocation", "sd_note" } : new[] { "order_message", "order_progress", "sd_exception", "sd_revocation", "sd_examine", "sd_note" }); break;
+                case "examine": p.AddRange(new[] { "order_message", "order_progress", "sd_revocation", "sd_cancel_examine", "sd_note" }); break;
+                case "exception": p.AddRange(order.locked ? new[] { "order_message", "order_progress", "sd_revocation", "sd_note" } : new[] { "order_message", "order_progress", "sd_cancel_exception", "sd_revocation", "sd_note" }); break;
                 case "revocation": p.AddRange(order.cancel_by == "sd" ? new[] { "order_message", "sd_cancel_revocation", "sd_kf" } : new[] { "order_message", "sd_handle_revocation", "sd_kf" }); break;
-                case "kf": p.AddRange(new[] { "order_message", "order_kf_revocation" }); break;
+                case "kf": p.AddRange(order.cancel_by == "pub" ? new[] { "order_message", "sd_handle_revocation" } : new[] { "order_message", "sd_cancel_revocation" }); break;
                 case "done": p.Add("order_message"); if (order.pub_star == null) p.Add("sd_star"); break;
                 default: p.Add("order_message"); break;
             }
@@ -401,7 +404,7 @@ namespace ApiServer
 
         private static object AgreeRevocation(Request q)
         {
-            var order = Party(q, "revocation");
+            var order = Party(q, "revocation", "kf");
             if (order.cancel_by == Side(order, q.User)) throw new ApiException("不能同意自己发起的撤销");
             Store.CheckPayPassword(q.User, q.Get("pay_pwd"));
             order.freezes.ForEach(x => Store.Unfreeze(x, "撤销订单"));

@@ -48,7 +48,7 @@ namespace ApiServer
                 var other = Store.GetOrder(q.Get("apply_order_no"));
                 if (!other.double_open || other.soldier_id == q.User.account_id) throw new ApiException("该订单没有可申请的双排邀请");
                 if (Store.Applies.Any(x => x.order_no == mine.order_no && x.apply_order_no == other.order_no)) throw new ApiException("已申请过该双排");
-                Store.Applies.Add(new DoubleApply { id = Store.NextId(), order_no = mine.order_no, apply_order_no = other.order_no, content = q.Get("content") });
+                Store.Applies.Add(new DoubleApply { order_no = mine.order_no, apply_order_no = other.order_no, content = q.Get("content") });
                 return null;
             };
             r["double/detail"] = q =>
@@ -59,7 +59,7 @@ namespace ApiServer
                     // Each side sees the other side's order and player.
                     var otherOrder = Store.GetOrder(x.order_no == order.order_no ? x.apply_order_no : x.order_no);
                     var other = Store.GetAccount(otherOrder.soldier_id);
-                    return new ResDoubleDetail { id = x.id, nickname = other.nickname, head_pic = other.head_pic, title = otherOrder.info.order_title, content = x.content };
+                    return new ResDoubleDetail { id = other.account_id, nickname = other.nickname, head_pic = other.head_pic, title = otherOrder.info.order_title, content = x.content };
                 }).ToList();
             };
             r["double/message_list"] = q => GetApply(q).messages.ToList();
@@ -102,12 +102,18 @@ namespace ApiServer
             return order;
         }
 
+        /// <summary>
+        /// The latest application between the caller's order and the order of the player whose account id comes as apply_id.
+        /// </summary>
         private static DoubleApply GetApply(Request q)
         {
-            var apply = Store.Applies.FirstOrDefault(x => x.id == q.GetInt("apply_id"));
+            var players = new[] { q.User.account_id, q.GetInt("apply_id") };
+            var apply = Store.Applies.LastOrDefault(x =>
+            {
+                int from = Store.GetOrder(x.order_no).soldier_id, to = Store.GetOrder(x.apply_order_no).soldier_id;
+                return from != to && players.Contains(from) && players.Contains(to);
+            });
             if (apply == null) throw new ApiException("双排申请不存在");
-            if (Store.GetOrder(apply.order_no).soldier_id != q.User.account_id && Store.GetOrder(apply.apply_order_no).soldier_id != q.User.account_id)
-                throw new ApiException("无权查看该双排");
             return apply;
         }
 

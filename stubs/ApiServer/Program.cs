@@ -1,6 +1,7 @@
 // Stand-in for the platform's web API server, which cannot be had. It answers the client's calls
 // from state kept in memory (loaded from seed.json and changed by earlier calls).
 using BridaLio.API;
+using BridaLio.Models;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -142,7 +143,9 @@ namespace ApiServer
                 status = 1;
                 message = ex.Message;
             }
-            var json = JsonConvert.SerializeObject(new { status, message, data });
+            // The money list's total travels as the reply's top-level change (Base<T>.change).
+            var money = data as ResMoneyInfo;
+            var json = JsonConvert.SerializeObject(new { status, message, data, change = money == null ? null : money.change });
             Reply(context, Encoding.UTF8.GetBytes(json), "application/json; charset=utf-8");
         }
 

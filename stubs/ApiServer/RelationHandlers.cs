@@ -153,7 +153,8 @@ namespace ApiServer
                     var group = Store.Groups.FirstOrDefault(g => g.id == x.state.group_id);
                     return new Relation
                     {
-                        id = x.state.id, sd_account_id = x.other.account_id, nickname = x.other.nickname, remark = x.state.remark,
+                        // In a publisher list the client shows and deletes by id, so id is the publisher's account id.
+                        id = type == "pub" ? x.other.account_id : x.state.id, sd_account_id = x.other.account_id, nickname = x.other.nickname, remark = x.state.remark,
                         group_name = group == null ? "未分组" : group.group_name,
                         sd_ing_num = orders.Count(o => o.status != "done" && o.status != "revoked").ToString(),
                         sd_total = orders.Count.ToString(),

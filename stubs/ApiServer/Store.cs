@@ -147,7 +147,6 @@ namespace ApiServer
 
     public class DoubleApply
     {
-        public int id;
         public string order_no;
         public string apply_order_no;
         public string content;

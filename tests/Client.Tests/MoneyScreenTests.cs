@@ -39,6 +39,9 @@ namespace Client.Tests
                 var row = Rows<ResMoneyInfoItem>(panel, "listMoneyMgr").First(x => x.order_no == orderNo);
                 Assert.Equal("-45.00", row.amount);
                 Assert.All(Rows<ResMoneyInfoItem>(panel, "listMoneyMgr"), x => Assert.Equal("冻结", x.type_desc));
+                Ui.Field<Control>(panel, "txtOrderNO").Text = orderNo;
+                Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                Assert.Equal("合计变动：-45.00 元", Ui.Field<Label>(panel, "lblChange").Text);
 
                 Ui.Field<DateTimePicker>(panel, "dtpStartDate").Value = DateTime.Today.AddDays(1);
                 Ui.Field<DateTimePicker>(panel, "dtpEndDate").Value = DateTime.Today.AddDays(2);

@@ -59,6 +59,21 @@ namespace Client.Tests
             };
         }
 
+        /// <summary>
+        /// Answers the taker's revocation dialog with what each side pays, and then the pay password.
+        /// </summary>
+        private static Action<Form> Revoke(string publisherPay, string soldierPay)
+        {
+            return dialog =>
+            {
+                if (dialog is FormInputPayPwd) { Ui.PayPassword(dialog, Session.PlayerPay); return; }
+                Ui.Field<TextControl>(dialog, "txtPublisherPay").Text = publisherPay;
+                Ui.Field<TextControl>(dialog, "txtSoldierPay").Text = soldierPay;
+                Ui.Field<TextControl>(dialog, "txtReason").Text = "没时间打了";
+                Ui.Click(Ui.Field<Control>(dialog, "btnOK"));
+            };
+        }
+
         private static string Status(string orderNo)
         {
             return OrderBLL.GetOrderDetails(orderNo).basic.order_status_desc;
@@ -77,7 +92,7 @@ namespace Client.Tests
             var orderNo = ServerJobTests.PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
             using (var form = Ui.Show(new FormOrderDetails(orderNo, false)))
             {
-                Assert.Equal(new[] { "提交验收", "提交异常", "申请撤销", "申请客服介入" }, Buttons(form));
+                Assert.Equal(new[] { "提交异常", "申请撤销", "提交验收" }, Buttons(form));
                 var info = Ui.Find<PanelOrderDetailsInfo>(form);
                 Assert.Equal("acct01", Ui.Field<Label>(info, "lblGameAccount").Text);
                 Assert.False(Ui.Field<Control>(info, "btnChangePwd").Visible);
@@ -85,7 +100,7 @@ namespace Client.Tests
             Session.As(Session.Publisher, Session.PublisherPwd);
             using (var form = Ui.Show(new FormOrderDetails(orderNo, true)))
             {
-                Assert.Equal(new[] { "申请撤销", "申请客服介入", "锁定", "补款" }, Buttons(form));
+                Assert.Equal(new[] { "锁定", "申请撤销", "补款", "补时" }, Buttons(form));
                 var info = Ui.Find<PanelOrderDetailsInfo>(form);
                 Ui.Field<TextBox>(info, "txtGamePwd").Text = "newpwd";
                 Assert.Equal(new[] { "游戏密码修改成功。" }, Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(info, "btnChangePwd"))));
@@ -103,14 +118,7 @@ namespace Client.Tests
             Session.As(Session.Player, Session.PlayerPwd);
             var playerBefore = Session.Balance();
             var orderNo = ServerJobTests.PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
-            Action<Form> apply = dialog =>
-            {
-                if (dialog is FormInputPayPwd) { Ui.PayPassword(dialog, Session.PlayerPay); return; }
-                Ui.Field<TextControl>(dialog, "txtPublisherPay").Text = "20";
-                Ui.Field<TextControl>(dialog, "txtSoldierPay").Text = "5";
-                Ui.Field<TextControl>(dialog, "txtReason").Text = "没时间打了";
-                Ui.Click(Ui.Field<Control>(dialog, "btnOK"));
-            };
+            var apply = Revoke("20", "5");
             Assert.Equal(new[] { "申请撤销成功。" }, AsPlayer(orderNo, "申请撤销", apply));
             Assert.Equal("撤销中", Status(orderNo));
             Assert.Equal(new[] { "取消撤销成功。" }, AsPlayer(orderNo, "取消撤销").Skip(1));
@@ -180,19 +188,27 @@ namespace Client.Tests
             Assert.Equal(new[] { "解锁成功。" }, AsPublisher(orderNo, "解锁", Reason("已核对")));
             Assert.Contains("pub_lock", OrderBLL.GetOrderDetails(orderNo).policy);
 
+            // Customer service is called in on a revocation; the taker who asked can then only cancel it.
+            AsPlayer(orderNo, "申请撤销", Revoke("0", "0"));
             Assert.Equal(new[] { "申请客服介入成功。" }, AsPlayer(orderNo, "申请客服介入", Reason("对方不回复")));
             Assert.Equal("客服介入中", Status(orderNo));
-            Assert.Equal(new[] { "取消客服介入成功。" }, AsPlayer(orderNo, "取消客服介入").Skip(1));
-            Assert.Equal("代练中", Status(orderNo));
+            using (var form = Ui.Show(new FormOrderDetails(orderNo, false)))
+                Assert.Equal(new[] { "取消撤销" }, Buttons(form));
+            Assert.Equal(new[] { "取消客服介入成功。" }, AsPublisher(orderNo, "取消客服介入").Skip(1));
+            Assert.Equal("撤销中", Status(orderNo));
         }
 
         [Fact]
-        public void WaitingOrder_AddMoneyAddTimeAndDelete()
+        public void WaitingOrderDeleted_RunningOrderGetsMoneyAndTime()
         {
             Session.As(Session.Publisher, Session.PublisherPwd);
             var before = Session.Balance();
             string title;
-            var orderNo = ServerJobTests.Publish(50, out title);
+            var waiting = ServerJobTests.Publish(50, out title);
+            Assert.Equal(new[] { "删除成功。" }, AsPublisher(waiting, "删除").Skip(1));
+            Assert.Equal(before, Session.Balance());
+
+            var orderNo = ServerJobTests.PublishAndTake(Session.Player, Session.PlayerPwd, Session.PlayerPay);
             Assert.Equal(new[] { "补款成功。" }, AsPublisher(orderNo, "补款", dialog =>
             {
                 if (dialog is FormInputPayPwd) { Ui.PayPassword(dialog, Session.PublisherPay); return; }
@@ -208,9 +224,6 @@ namespace Client.Tests
             var item = OrderBLL.QueryPubOrders("all", 1, 20, 0, 0, null, null, "order_no", orderNo).lists.Single();
             Assert.Equal(30, item.order_hours);
             Assert.Equal("60.00", item.order_price);
-
-            Assert.Equal(new[] { "删除成功。" }, AsPublisher(orderNo, "删除").Skip(1));
-            Assert.Equal(before, Session.Balance());
         }
 
         [Fact]
@@ -251,11 +264,16 @@ namespace Client.Tests
             };
             Session.As(Session.Player, Session.PlayerPwd);
             using (var form = Ui.Show(new FormDoublePlay(1, inviter)))
-                Assert.Equal(new[] { "发起邀请成功。" }, Ui.Answer(() => Ui.Click(Ui.Field<Control>(form, "btnInvite")), content));
-            using (var form = Ui.Show(new FormDoublePlay(1, inviter)))
-                Assert.Equal("取消邀请成功。", Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(form, "btnInvite"))).Last());
-            using (var form = Ui.Show(new FormDoublePlay(1, inviter)))
-                Ui.Answer(() => Ui.Click(Ui.Field<Control>(form, "btnInvite")), content);
+            {
+                // The button and the status follow the invitation within one opening.
+                var invite = Ui.Field<Control>(form, "btnInvite");
+                Assert.Equal(new[] { "发起邀请成功。" }, Ui.Answer(() => Ui.Click(invite), content));
+                Assert.Equal("取消邀请", invite.Text);
+                Assert.Equal("邀请中", Ui.Field<Control>(form, "lblDoubleStatus").Text);
+                Assert.Equal("取消邀请成功。", Ui.AnswerMessageBoxes(() => Ui.Click(invite)).Last());
+                Assert.Equal("发起邀请", invite.Text);
+                Assert.Equal(new[] { "发起邀请成功。" }, Ui.Answer(() => Ui.Click(invite), content));
+            }
 
             Session.As(Session.Player2, Session.Player2Pwd);
             using (var form = Ui.Show(new FormDoublePlay(1, applicant)))
@@ -273,9 +291,14 @@ namespace Client.Tests
                 Ui.Click(Ui.Find<Client.Controls.DoubleControl>(details));
                 Assert.True((bool)Ui.Call(details, "SendMessage", "几点开始？"));
                 Assert.Equal(new[] { "角色名称发送成功。" }, Ui.AnswerMessageBoxes(() => Ui.Call(details, "SendRole")));
+                var apply = DoubleBLL.GetDoulbeDetail(inviter).Single();
+                Assert.Equal(new[] { "几点开始？", "我的游戏角色：提莫" }, DoubleBLL.GetMessages(apply.id).Select(x => x.content).Take(2));
+
+                // 拉黑 on the applicant's card blacklists that player.
+                Assert.Equal(new[] { "拉黑打手成功。" }, Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(Ui.Find<Client.Controls.DoubleControl>(details), "btnSetBlack"))));
+                Assert.Contains(10003, RelationBLL.GetRelations("sd", "", "", "1", 1).lists.Select(x => x.sd_account_id));
+                RelationBLL.DeleteSoldier(10003);
             }
-            var apply = DoubleBLL.GetDoulbeDetail(inviter).Single();
-            Assert.Equal(new[] { "几点开始？", "我的游戏角色：提莫" }, DoubleBLL.GetMessages(apply.id).Select(x => x.content).Take(2));
         }
     }
 }

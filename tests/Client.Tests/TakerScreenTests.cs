@@ -8,6 +8,7 @@ using Client.Panels;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,15 +30,40 @@ namespace Client.Tests
             return Rows<ResOrderItem>(form, "listOrders");
         }
 
+        /// <summary>
+        /// Clicks a column header with the mouse, as the user would.
+        /// </summary>
+        private static void ClickHeader(DataGridView grid, string column)
+        {
+            var cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, -1, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (var name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                grid.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+            Application.DoEvents();
+        }
+
         [Fact]
-        public void Hall_FiltersAndTakesAnOrderThatThenShowsUnderItsStatus()
+        public void Hall_FiltersSortsAndTakesAnOrderThatThenShowsUnderItsStatus()
         {
             Session.As(Session.Publisher, Session.PublisherPwd);
             string title;
+            foreach (var price in new[] { 21, 24, 23 })
+                ServerJobTests.Publish(price, out title);
             var orderNo = ServerJobTests.Publish(66, out title);
             Session.As(Session.Player, Session.PlayerPwd);
             using (var form = Ui.Show(new FormTakeHall()))
             {
+                // The price header sorts high to low, then low to high.
+                Ui.Field<TextControl>(form, "txtMinPrice").Text = "21";
+                Ui.Field<TextControl>(form, "txtMaxPrice").Text = "24";
+                Search(form);
+                ClickHeader(Ui.Field<DataGridView>(form, "listOrders"), "ColumnPrice");
+                Assert.Equal(new[] { "24.00", "23.00", "21.00" }, Rows<ResOrderItem>(form, "listOrders").Select(x => x.order_price));
+                ClickHeader(Ui.Field<DataGridView>(form, "listOrders"), "ColumnPrice");
+                Assert.Equal(new[] { "21.00", "23.00", "24.00" }, Rows<ResOrderItem>(form, "listOrders").Select(x => x.order_price));
+                Ui.Field<TextControl>(form, "txtMinPrice").Text = "";
+                Ui.Field<TextControl>(form, "txtMaxPrice").Text = "";
+
                 Ui.Field<TextControl>(form, "txtTitle").Text = title;
                 Assert.Equal(orderNo, Search(form).Single().order_no);
                 Ui.Field<TextControl>(form, "txtMinPrice").Text = "70";
@@ -189,9 +215,10 @@ namespace Client.Tests
                 Ui.Field<TextControl>(panel, "txtKeyword").Text = "nobody";
                 Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
                 Assert.Empty(Rows<Relation>(panel, "listPublishers"));
-                Ui.Field<TextControl>(panel, "txtKeyword").Text = "发单老板";
+                Ui.Field<TextControl>(panel, "txtKeyword").Text = "10001";
                 Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
                 var publisher = Rows<Relation>(panel, "listPublishers").Single();
+                Assert.Equal(10001, publisher.id);
                 Ui.AnswerMessageBoxes(() => Ui.Call(panel, "OperateRelation", publisher, OperationType.Delete));
                 Assert.Empty(RelationBLL.GetRelations("pub", "", "", "0", 1).lists);
             }

@@ -86,9 +86,9 @@ namespace Client.Forms
             // 
             // lblTips
             // 
-            this.lblTips.AutoSize = true;
             this.lblTips.ForeColor = System.Drawing.Color.Gray;
-            this.lblTips.Location = new System.Drawing.Point(20, 50);
+            this.lblTips.Location = new System.Drawing.Point(20, 46);
+            this.lblTips.Size = new System.Drawing.Size(776, 34);
             this.lblTips.Name = "lblTips";
             this.lblTips.Text = "";
             // 
@@ -110,8 +110,8 @@ namespace Client.Forms
             this.ColumnAccount
 });
             this.listOrders.ReadOnly = true;
-            this.listOrders.Location = new System.Drawing.Point(20, 74);
-            this.listOrders.Size = new System.Drawing.Size(776, 340);
+            this.listOrders.Location = new System.Drawing.Point(20, 82);
+            this.listOrders.Size = new System.Drawing.Size(776, 332);
             this.listOrders.Name = "listOrders";
             // 
             // ColumnTitle

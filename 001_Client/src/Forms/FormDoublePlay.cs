@@ -231,20 +231,17 @@ namespace Client.Forms
 
         #region
 
-        private void SetOrderInfo(MyDoubleOrder order)
+        public void SetOrderInfo(MyDoubleOrder order)
         {
             if (order == null)
             {
                 return;
             }
 
-            // Only the status "apply" switches the button to cancel mode; any other status leaves
-            // the flag and the designer text unchanged.
-            if (order.double_status.Equals("apply"))
-            {
-                this._CanCancel = true;
-                this.btnInvite.Text = "取消邀请";
-            }
+            // The status "apply" switches the button to cancel mode; any other status switches it
+            // back to invite mode.
+            this._CanCancel = order.double_status.Equals("apply");
+            this.btnInvite.Text = this._CanCancel ? "取消邀请" : "发起邀请";
 
             this.lblRoleName.Text = StringHelper.GetValue(order.game_actor, true);
             this.lblOrderTitle.Text = StringHelper.GetValue(order.title, true);

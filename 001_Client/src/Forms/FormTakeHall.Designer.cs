@@ -167,6 +167,7 @@ namespace Client.Forms
             this.listOrders.Size = new System.Drawing.Size(1174, 450);
             this.listOrders.Name = "listOrders";
             this.listOrders.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.listOrders_CellClick);
+            this.listOrders.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.listOrders_ColumnHeaderMouseClick);
             // 
             // ccPageInfo
             // 

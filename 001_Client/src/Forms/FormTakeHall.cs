@@ -99,19 +99,21 @@ namespace Client.Forms
             LoadList(false);
         }
 
+        private void listOrders_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // A sortable header switches between descending and ascending.
+            ColumnSort sort;
+            if (!_Sorts.TryGetValue(listOrders.Columns[e.ColumnIndex].Name, out sort))
+                return;
+            _OrderBy = _OrderBy == sort.DescValue ? sort.AscValue : sort.DescValue;
+            LoadList(true);
+        }
+
         private void listOrders_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            string column = listOrders.Columns[Math.Max(0, e.ColumnIndex)].Name;
             if (e.RowIndex < 0)
-            {
-                // A sortable header switches between descending and ascending.
-                ColumnSort sort;
-                if (!_Sorts.TryGetValue(column, out sort))
-                    return;
-                _OrderBy = _OrderBy == sort.DescValue ? sort.AscValue : sort.DescValue;
-                LoadList(true);
                 return;
-            }
+            string column = listOrders.Columns[e.ColumnIndex].Name;
             ResOrderItem order = listOrders.GetRowData<ResOrderItem>(e.RowIndex);
             if (column == "ColumnOperate" && order != null && OperateCellHelper.GetClicked(listOrders, e.RowIndex, e.ColumnIndex) == OperationType.Apply)
                 TakeOrder(order);

@@ -112,6 +112,8 @@ namespace Client.Panels
 
         private void Bind(ResDoubleHall hall)
         {
+            if (hall != null)
+                FormDoublePlay.Instance.SetOrderInfo(hall.order);
             if (hall != null && hall.lists != null)
             {
                 ccPageInfo.SetCount(hall.total, hall.pages);

@@ -30,13 +30,14 @@ namespace Client.Panels
                 return;
             OrderBasicInfo basic = details.Order.basic;
             lblOrderNo.Text = details.OrderNo;
-            lblStatus.Text = string.Join(" ", new[] { basic.order_status_desc, basic.order_lock_desc, basic.cancel_type_desc });
-            lblGame.Text = basic.game_name + " " + basic.game_area;
+            lblStatus.Text = string.Join(" ", new[] { basic.order_status_desc, basic.order_lock_desc });
+            // game_area already starts with the game's name.
+            lblGame.Text = basic.game_area;
             lblGameAccount.Text = basic.game_account;
             txtGamePwd.Text = basic.game_pwd;
             lblPrice.Text = string.Format("{0} 元（加价 {1} 元）", basic.order_price, basic.add_price);
             lblMoney.Text = string.Format("安全保证金 {0} 元，效率保证金 {1} 元", basic.safe_money, basic.speed_money);
-            lblCancel.Text = string.Join("\r\n", new[] { basic.msg_pub_cancel, basic.msg_sd_cancel });
+            lblCancel.Text = basic.msg_pub_cancel == "Y" ? "发单者申请撤销" : basic.msg_sd_cancel == "Y" ? "接单者申请撤销" : "无";
             // Only the publisher may change the game password, while the order allows it.
             btnChangePwd.Visible = details.IsPublisher && details.Order.policy != null && details.Order.policy.Contains("pub_change_game_pwd");
             txtGamePwd.ReadOnly = !btnChangePwd.Visible;
