@@ -300,10 +300,10 @@ namespace Client
             if (_IsMaxium)  //最大化状态
             {
                 WindowState = FormWindowState.Maximized;
-                // The window is sized explicitly to the working area at origin 0,0 and the hosted
+                // The window is sized explicitly to the working area, at its origin, and the hosted
                 // panels are resized with it.
                 Rectangle workingArea = Screen.GetWorkingArea(this);
-                ResizeWindow(workingArea.Width, workingArea.Height, 0, 0);
+                ResizeWindow(workingArea.Width, workingArea.Height, workingArea.X, workingArea.Y);
 
                 btnMax.Image = BridaLio.Skins.Properties.Resources.btn_restore;
             }
@@ -339,16 +339,18 @@ namespace Client
         private void tabCreateOrder_Click(object sender, EventArgs e)
         {
             m_TabHelper.SelectTab(tabCreateOrder);
-            // The tab is highlighted only while the modal dialog is open. Any exception from the
-            // dialog is swallowed, and the previous tab is restored either way.
+            // The tab is highlighted only while the modal dialog is open. An exception from the
+            // dialog is shown, and the previous tab is restored either way.
             try
             {
-                Client.Forms.FormCreateOrder form = new Forms.FormCreateOrder();
-                form.ShowDialog(this);
+                using (Client.Forms.FormCreateOrder form = new Forms.FormCreateOrder())
+                {
+                    form.ShowDialog(this);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MsgBoxHelper.ShowError("打开发布订单失败：" + ex.Message, this);
             }
 
             m_TabHelper.RestoreTab();
@@ -380,12 +382,14 @@ namespace Client
             m_TabHelper.SelectTab(tabRecharge);
             try
             {
-                Client.Forms.FormRecharge form = new Forms.FormRecharge();
-                form.ShowDialog(this);
+                using (Client.Forms.FormRecharge form = new Forms.FormRecharge())
+                {
+                    form.ShowDialog(this);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MsgBoxHelper.ShowError("打开充值失败：" + ex.Message, this);
             }
             m_TabHelper.RestoreTab();
         }
@@ -400,11 +404,14 @@ namespace Client
             m_TabHelper.SelectTab(tabCash);
             try
             {
-                Client.Forms.FormCash form = new Forms.FormCash();
-                form.ShowDialog(this);
+                using (Client.Forms.FormCash form = new Forms.FormCash())
+                {
+                    form.ShowDialog(this);
+                }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("打开提现失败：" + ex.Message, this);
             }
             m_TabHelper.RestoreTab();
         }
@@ -497,19 +504,25 @@ namespace Client
             {
                 case "miSettings":
                     {
-                        Forms.FormSettings frmSettings = new Forms.FormSettings("设置");
-                        frmSettings.ShowDialog(this);
+                        using (Forms.FormSettings frmSettings = new Forms.FormSettings("设置"))
+                        {
+                            frmSettings.ShowDialog(this);
+                        }
                         break;
                     }
                 case "miLogMgr":
                     {
-                        Forms.FormLoginLog frmOptLogMgr = new Forms.FormLoginLog();
-                        frmOptLogMgr.ShowDialog(this);
+                        using (Forms.FormLoginLog frmOptLogMgr = new Forms.FormLoginLog())
+                        {
+                            frmOptLogMgr.ShowDialog(this);
+                        }
                         break;
                     }
                 case "miPermission":
-                    Forms.FormSubMgr frmSubMgr = new Forms.FormSubMgr();
-                    frmSubMgr.ShowDialog(this);
+                    using (Forms.FormSubMgr frmSubMgr = new Forms.FormSubMgr())
+                    {
+                        frmSubMgr.ShowDialog(this);
+                    }
                     break;
                 case "miHelp":
                     {
@@ -518,8 +531,10 @@ namespace Client
                     }
                 case "miFeedback":
                     {
-                        Forms.FormFeedback frmFeedback = new Forms.FormFeedback("建议和反馈");
-                        frmFeedback.ShowDialog(this);
+                        using (Forms.FormFeedback frmFeedback = new Forms.FormFeedback("建议和反馈"))
+                        {
+                            frmFeedback.ShowDialog(this);
+                        }
                         break;
                     }
                 case "miSwitchAcct":

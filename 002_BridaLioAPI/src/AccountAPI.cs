@@ -57,7 +57,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<ResLogin>("/api/dailian/user/login", String.Empty);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -139,7 +139,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/user/change_pwd", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -156,7 +156,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/user/change_pay_pwd", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -171,7 +171,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/user/set_pay_pwd", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 

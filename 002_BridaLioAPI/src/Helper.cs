@@ -12,7 +12,7 @@ using System.Text;
 namespace BridaLio.API
 {
     /// <summary>
-    /// 接口请求：GET 网站地址 + 路径，参数为查询字符串（值为null的参数不发送），
+    /// 接口请求：GET 网站地址 + 路径，参数为查询字符串（值为null的参数不发送；带密码的请求用POST，参数放在表单正文中），
     /// 有令牌时加 access_token；签名请求再加 sign（参数按名称排序后以“名=值”用“&amp;”连接，取MD5小写十六进制）。
     /// 返回 Base&lt;T&gt;，网络或解析失败时返回null。
     /// </summary>
@@ -47,6 +47,24 @@ namespace BridaLio.API
         {
             var parameters = GetParameters(dic, extra, true);
             return Send(() => _Client.GetAsync(_Url + "?" + ToQuery(parameters)).Result);
+        }
+
+        /// <summary>
+        /// 发送带签名的POST请求：参数放在表单正文中，不进网址（用于带密码的请求）
+        /// </summary>
+        /// <param name="dic">参数</param>
+        /// <param name="extra">附加参数</param>
+        /// <returns></returns>
+        public Base<T> SendPostRequestWithSign(SortedDictionary<string, string> dic, IDictionary<string, string> extra = null)
+        {
+            var parameters = GetParameters(dic, extra, true);
+            return Send(() =>
+            {
+                using (var content = new FormUrlEncodedContent(parameters))
+                {
+                    return _Client.PostAsync(_Url, content).Result;
+                }
+            });
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace BridaLio.API
             data.Add("pay_pwd", pay_pwd);
 
             var helper = new Helper<CashApplyAdd>("/api/dailian/finance/withdraw", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 

@@ -152,7 +152,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<ResOrderCreate>("/api/dailian/publisher/create", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -239,7 +239,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/publisher/edit", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
   
@@ -331,7 +331,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<string>("/api/dailian/soldier/handle", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -355,7 +355,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/order/revocation", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -387,7 +387,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/order/agree_revocation", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -476,7 +476,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/publisher/over", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -525,7 +525,7 @@ namespace BridaLio.API
             data.Add("pwd_type", "plain");
 
             var helper = new Helper<object>("/api/dailian/publisher/add_money", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
 
@@ -589,7 +589,7 @@ namespace BridaLio.API
             data.Add("game_pwd", gamePwd);
 
             var helper = new Helper<object>("/api/dailian/publisher/change_account", token);
-            var result = helper.SendGetRequestWithSign(data, null);
+            var result = helper.SendPostRequestWithSign(data, null);
             return result;
         }
         #endregion

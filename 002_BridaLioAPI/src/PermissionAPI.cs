@@ -126,7 +126,7 @@ namespace BridaLio.API
                 {"remark",remarks },
             };
             Helper<Object> helper = new Helper<Object>("/api/dailian/sub_user/create", token);
-            var msg = helper.SendGetRequestWithSign(dic);
+            var msg = helper.SendPostRequestWithSign(dic);
             return msg;
         }
 
@@ -152,7 +152,7 @@ namespace BridaLio.API
                 { "remark",remarks},
             };
             Helper<Object> helper = new Helper<Object>("/api/dailian/sub_user/edit", token);
-            var msg = helper.SendGetRequestWithSign(dic);
+            var msg = helper.SendPostRequestWithSign(dic);
             return msg;
         }
 

@@ -263,17 +263,24 @@ namespace BridaLio.API
         /// <param name="token"></param>
         /// <param name="keyword"></param>
         /// <param name="pageIndex"></param>
+        /// <param name="loginStart">最后登录时间起（yyyy-MM-dd）</param>
+        /// <param name="loginEnd">最后登录时间止（yyyy-MM-dd）</param>
+        /// <param name="isOnline">只看在线："1"</param>
         /// <returns></returns>
-        public static Base<ResRelationList> GetRelations(String token, String type, String keyword, String groupId, String isBlack, int pageIndex)
+        public static Base<ResRelationList> GetRelations(String token, String type, String keyword, String groupId, String isBlack, int pageIndex, String loginStart = null, String loginEnd = null, String isOnline = null)
         {
             // All filters are strings, so an unset filter is sent as whatever the caller passes,
-            // for example an empty string. Only the page is converted from int.
+            // for example an empty string. Only the page is converted from int. The login filters
+            // are left out when null.
             SortedDictionary<String, String> dic = new SortedDictionary<string, string> {
             {"page", pageIndex.ToString() },
             {"type", type },
             {"group_id",groupId },
             {"is_black",isBlack },
             {"keyword", keyword },
+            {"login_start", loginStart },
+            {"login_end", loginEnd },
+            {"is_online", isOnline },
             };
             Helper<ResRelationList> helper = new Helper<ResRelationList>("/api/dailian/relation/lists", token);
             var msg = helper.SendGetRequestWithSign(dic);

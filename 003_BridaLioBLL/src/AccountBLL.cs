@@ -39,10 +39,9 @@ namespace BridaLio.BLL
         {
             var token = AccountHelper.GetToken();
             var r = AccountAPI.CheckVerifyCode(token, phoneNo, verifyCode);
-            // This returns the server's verify_code field, not an error message. It has no null
-            // check, so a null reply or missing data throws NullReferenceException instead of
-            // returning text.
-            return r.data.verify_code;
+            // This returns the server's verify_code field, not an error message. A null reply or
+            // missing data gives an empty string, the same as a code that does not match.
+            return r != null && r.data != null ? r.data.verify_code : string.Empty;
         }
         #endregion
 

@@ -63,11 +63,11 @@ namespace BridaLio.BLL
         public static string SubmitInvite(string orderNo, string content)
         {
             var result = DoubleAPI.SubmitInvite(AccountHelper.GetToken(), orderNo, content);
-            if (result.status != 0)
+            if (result == null || result.status != 0)
             {
                 // If there is no server message, the fixed text is used so that failure never
                 // reads as success.
-                return StringHelper.GetValue(result.message, "发起邀请失败", true);
+                return StringHelper.GetValue(result == null ? null : result.message, "发起邀请失败", true);
             }
             return string.Empty;
         }
@@ -82,11 +82,11 @@ namespace BridaLio.BLL
         public static string CancelInvite(string orderNo)
         {
             var result = DoubleAPI.CancelInvite(AccountHelper.GetToken(), orderNo);
-            if (result.status != 0)
+            if (result == null || result.status != 0)
             {
                 // This reuses the invite failure text as the fallback, so a failed cancel with no
                 // server message reports "发起邀请失败".
-                return StringHelper.GetValue(result.message, "发起邀请失败", true);
+                return StringHelper.GetValue(result == null ? null : result.message, "发起邀请失败", true);
             }
             return string.Empty;
         }
@@ -104,10 +104,10 @@ namespace BridaLio.BLL
             // myOrderNo is the user's own order and otherOrderNo is the order being applied to.
             // Swapping them sends the application in the wrong direction.
             var result = DoubleAPI.ApplyInvite(AccountHelper.GetToken(), myOrderNo, otherOrderNo, content);
-            if (result.status != 0)
+            if (result == null || result.status != 0)
             {
                 // Same fallback text as SubmitInvite.
-                return StringHelper.GetValue(result.message, "发起邀请失败", true);
+                return StringHelper.GetValue(result == null ? null : result.message, "发起邀请失败", true);
             }
             return string.Empty;
         }
@@ -140,9 +140,9 @@ namespace BridaLio.BLL
         public static string SendMsg(long applyID, string content)
         {
             var result = DoubleAPI.SendMsg(AccountHelper.GetToken(), applyID, content);
-            if (result.status != 0)
+            if (result == null || result.status != 0)
             {
-                return StringHelper.GetValue(result.message, "发送消息失败", true);
+                return StringHelper.GetValue(result == null ? null : result.message, "发送消息失败", true);
             }
             return string.Empty;
         }
@@ -156,9 +156,9 @@ namespace BridaLio.BLL
         public static string SendRoleName(long applyID)
         {
             var result = DoubleAPI.SendRoleName(AccountHelper.GetToken(), applyID);
-            if (result.status != 0)
+            if (result == null || result.status != 0)
             {
-                return StringHelper.GetValue(result.message, "发送角色名称失败", true);
+                return StringHelper.GetValue(result == null ? null : result.message, "发送角色名称失败", true);
             }
             return string.Empty;
         }

@@ -148,10 +148,13 @@ namespace BridaLio.BLL
         /// <param name="groupId"></param>
         /// <param name="isBlack"></param>
         /// <param name="pageIndex"></param>
+        /// <param name="loginStart">最后登录时间起</param>
+        /// <param name="loginEnd">最后登录时间止</param>
+        /// <param name="isOnline">只看在线："1"</param>
         /// <returns></returns>
-        public static ResRelationList GetRelations(string type, string keyword, string groupId, string isBlack, int pageIndex)
+        public static ResRelationList GetRelations(string type, string keyword, string groupId, string isBlack, int pageIndex, string loginStart = null, string loginEnd = null, string isOnline = null)
         {
-            var r = RelationAPI.GetRelations(AccountHelper.GetToken(), type, keyword, groupId, isBlack, pageIndex);
+            var r = RelationAPI.GetRelations(AccountHelper.GetToken(), type, keyword, groupId, isBlack, pageIndex, loginStart, loginEnd, isOnline);
             if (r != null && r.data != null)
             {
                 return r.data;

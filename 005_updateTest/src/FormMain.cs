@@ -94,10 +94,10 @@ namespace updateTest
                     var path1 = Environment.CurrentDirectory;
                     var path2 = Directory.GetCurrentDirectory();
                     var path3 = Application.StartupPath;
-                    // Assumes the scanned folder lies under the startup folder: with StartupPath
-                    // "C:\App" (or "/app"), "C:/App/bin/a.dll" (or "app/bin/a.dll") yields
+                    // The scanned folder lies under the startup folder, as btnCreate_Click checks: with
+                    // StartupPath "C:\App" (or "/app"), "C:/App/bin/a.dll" (or "app/bin/a.dll") yields
                     // "bin/a.dll". The startup folder is measured as the path above is written,
-                    // without a leading slash. A path shorter than that throws.
+                    // without a leading slash.
                     relativeUri.InnerText = (uri.InnerText).Substring(path3.Replace("\\", "/").TrimStart('/').Length + 1);
 
                     XmlElement updatetime = doc.CreateElement("lastupdatetime");
@@ -126,6 +126,13 @@ namespace updateTest
         {
             var _url = txtWebUrl.Text.Trim().TrimEnd(new char[] { '/' }).ToLower();
             url = (_url.StartsWith("http") || _url.StartsWith("https")) ? _url : "http://" + _url;
+            // The uris are measured from the tool's own folder, so the chosen folder must lie in it.
+            string root = Application.StartupPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            if (!(Path.GetFullPath(txtWebUrl.Text.Trim()).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).StartsWith(root, StringComparison.OrdinalIgnoreCase))
+            {
+                MessageBox.Show("请选择本程序所在文件夹内的文件夹。");
+                return;
+            }
             // Write first, then load, so the box shows the file just saved.
             CreateXml();
             ReadXml();

@@ -113,6 +113,8 @@ namespace ApiServer
 
         private static void Handle(HttpListenerContext context)
         {
+            // An access log: each request's method and URL, as a web server writes them.
+            Console.WriteLine(context.Request.HttpMethod + " " + context.Request.RawUrl);
             var path = context.Request.Url.AbsolutePath.Trim('/');
             if (path.StartsWith("images/"))
             {
@@ -201,6 +203,15 @@ namespace ApiServer
                         request.FileName = part.FileName;
                     }
                     else request.Parameters[part.Name] = Encoding.UTF8.GetString(part.Data);
+                }
+            }
+            else if (http.HttpMethod == "POST" && http.ContentType != null && http.ContentType.StartsWith("application/x-www-form-urlencoded"))
+            {
+                // The calls that carry a password send their parameters as a form body.
+                using (var reader = new StreamReader(http.InputStream, Encoding.UTF8))
+                {
+                    foreach (var pair in reader.ReadToEnd().Split('&').Where(x => x != string.Empty).Select(x => x.Split(new[] { '=' }, 2)))
+                        request.Parameters[WebUtility.UrlDecode(pair[0])] = pair.Length > 1 ? WebUtility.UrlDecode(pair[1]) : string.Empty;
                 }
             }
             return request;

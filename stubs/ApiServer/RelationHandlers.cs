@@ -132,6 +132,16 @@ namespace ApiServer
             return null;
         }
 
+        /// <summary>
+        /// Whether the account's last login falls in the date range (yyyy-MM-dd, both ends included; an empty end is open).
+        /// </summary>
+        private static bool LoginWithin(Account account, string start, string end)
+        {
+            if (start == string.Empty && end == string.Empty) return true;
+            var day = string.IsNullOrEmpty(account.logined_at) ? null : account.logined_at.Substring(0, 10);
+            return day != null && (start == string.Empty || string.CompareOrdinal(day, start) >= 0) && (end == string.Empty || string.CompareOrdinal(day, end) <= 0);
+        }
+
         private static object Lists(Request q)
         {
             var type = q.Get("type");
@@ -140,7 +150,9 @@ namespace ApiServer
                     && (q.Get("group_id") == string.Empty || x.group_id.ToString() == q.Get("group_id"))
                     && (q.Get("is_black") == string.Empty || x.is_black == (q.Get("is_black") == "1")))
                 .Select(x => new { state = x, other = Store.GetAccount(x.other_id) })
-                .Where(x => x.other != null && (keyword == string.Empty || x.other.nickname.Contains(keyword) || (x.state.remark ?? "").Contains(keyword) || x.other.account_id.ToString() == keyword));
+                .Where(x => x.other != null && (keyword == string.Empty || x.other.nickname.Contains(keyword) || (x.state.remark ?? "").Contains(keyword) || x.other.account_id.ToString() == keyword))
+                // With is_online=1, only the accounts that hold a token count as online.
+                .Where(x => LoginWithin(x.other, q.Get("login_start"), q.Get("login_end")) && (q.Get("is_online") != "1" || Store.Tokens.ContainsValue(x.other.account_id)));
             int total, pages;
             var page = Paging.Page(rows, q, 10, out total, out pages);
             return new ResRelationList

@@ -71,6 +71,9 @@ namespace Client.Tests
         {
             Session.As(Session.Player, Session.PlayerPwd);
             var ini = Path.Combine(Application.StartupPath, "app.ini");
+            // The game's and the TGP client's own keys, as their installers leave them: the paths are written there too.
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\zenlatia\LOL").Close();
+            Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"zenlatia\TGP").Close();
             try
             {
                 using (var form = Ui.Show(new FormSettings("设置")))
@@ -80,6 +83,7 @@ namespace Client.Tests
                     Ui.Click(Ui.Field<Control>(form, "tabGame"));
                     var game = Ui.Find<PanelSettingsGame>(form);
                     Ui.Field<TextBox>(game, "txtLolPath").Text = "/games/lol/Client.exe";
+                    Ui.Field<TextBox>(game, "txtTgpPath").Text = "/games/tgp/tgp.exe";
                     Ui.Field<CheckBox>(game, "chbHideWhenStart").Checked = true;
                     Ui.Click(Ui.Field<Control>(form, "btnOK"));
                 }
@@ -88,6 +92,9 @@ namespace Client.Tests
                 Assert.Equal(1, settings.ActionWhenCloseForm);
                 Assert.Equal(1, settings.ActionWhenStartGame);
                 Assert.Equal("/games/lol/Client.exe", settings.LolGamePath);
+                Assert.Equal("/games/lol/Client.exe", AppHelper.ReadLOLSetupPath());
+                using (var tgp = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"zenlatia\TGP"))
+                    Assert.Equal("/games/tgp/tgp.exe", tgp.GetValue("setup"));
 
                 using (var form = Ui.Show(new FormSettings(EnumSettingType.Game)))
                     Assert.Equal("/games/lol/Client.exe", Ui.Field<TextBox>(Ui.Find<PanelSettingsGame>(form), "txtLolPath").Text);
@@ -95,6 +102,8 @@ namespace Client.Tests
             finally
             {
                 File.Delete(ini);
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\WOW6432Node\zenlatia", false);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree("zenlatia", false);
             }
         }
 

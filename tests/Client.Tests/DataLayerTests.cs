@@ -2,6 +2,8 @@ using BridaLio.BLL;
 using BridaLio.Models;
 using BridaLio.Tools;
 using Client.Helpers;
+using System;
+using System.Collections.Generic;
 using System.Security.Cryptography;
 using Xunit;
 
@@ -26,6 +28,26 @@ namespace Client.Tests
             // FormOrderDetails hides the buttons whose label is empty and maps labels back to operations.
             Assert.Equal("", EnumOperation.None.GetDescription());
             Assert.Equal("删除", EnumOperation.Delete.GetDescription());
+        }
+
+        [Fact]
+        public void GetGameInfo_SkipsGamesWithoutAreasAndAreasWithoutServers()
+        {
+            GameHelper.Games = new List<Game>
+            {
+                new Game { game_id = 1 },
+                new Game { game_id = 2, areas = new List<GameArea> { new GameArea { code = "A" }, new GameArea { code = "B", servers = new List<GameServer> { new GameServer { code = "S1" } } } } },
+            };
+            try
+            {
+                Assert.Equal(Tuple.Create(2, "B"), GameHelper.GetGameInfo("S1"));
+                Assert.Null(GameHelper.GetGameInfo("S2"));
+            }
+            finally
+            {
+                // The next reader loads the games from the server again.
+                GameHelper.Games = null;
+            }
         }
 
         [Fact]

@@ -83,6 +83,19 @@ namespace Client.Tests
             var news = JsonConvert.DeserializeObject<News[]>(home.GetNews(2));
             Assert.Equal(2, news.Length);
             Assert.True(string.CompareOrdinal(news[0].updated_at, news[1].updated_at) >= 0);
+
+            // The home frame is written beside the program, whatever the current directory.
+            var current = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                Assert.EndsWith("</body></html>", home.LoadFrameHtml());
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(current);
+            }
+            Assert.EndsWith("<script src=\"js/frame.js\"></script></body></html>", File.ReadAllText(Path.Combine(Application.StartupPath, "html", "frame.html")));
         }
 
         [Fact]

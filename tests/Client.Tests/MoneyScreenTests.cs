@@ -101,7 +101,7 @@ namespace Client.Tests
                 var messages = Ui.Answer(() => Ui.Click(Ui.Field<Control>(form, "btnAddAccount")), dialog => AddCashAccount(dialog, account));
                 Assert.Equal(new[] { "信息填写不完整，请检查！", "添加账户成功。" }, messages);
                 var accounts = Rows<BankAccountInfo>(form, "listAccounts");
-                Assert.Contains(account, accounts.Select(x => x.bank_account));
+                Assert.Equal("张三", accounts.Single(x => x.bank_account == account).bank_true_name);
                 var grid = Ui.Field<DataGridView>(form, "listAccounts");
                 grid.CurrentCell = grid.Rows[accounts.FindIndex(x => x.bank_account == account)].Cells[0];
 
@@ -110,6 +110,7 @@ namespace Client.Tests
                 Assert.Equal(new[] { "支付密码错误" }, messages);
                 messages = Ui.Answer(() => Ui.Click(Ui.Field<Control>(form, "btnCash")), dialog => Ui.PayPassword(dialog, Session.Player2Pay));
                 Assert.Equal(new[] { "提现申请已提交。" }, messages);
+                Assert.DoesNotContain(Session.ServerLog(), x => x.Contains("pay_pwd=" + Session.Player2Pay));
                 Assert.Equal(before - 20, Session.Balance());
                 Assert.Contains("20.00", MoneyManagerBLL.QueryCashInfo(null, null, 1, 20, null, null).lists.Select(x => x.amount));
 
@@ -126,6 +127,18 @@ namespace Client.Tests
                 Ui.Field<Control>(dialog, field.Key).Text = field.Value;
             Ui.Click(Ui.Field<Control>(dialog, "btnAdd"));
             Ui.Field<Control>(dialog, "txtCheckName").Text = "张三";
+            // The name and the number changed after their confirmation: shown as mismatches, nothing saved.
+            Action<string, string> type = (box, text) =>
+            {
+                Ui.Field<Control>(dialog, box).Text = text;
+                Ui.Call(dialog, box + "_Leave", null, EventArgs.Empty);
+            };
+            type("txtTrueName", "李四");
+            Ui.Click(Ui.Field<Control>(dialog, "btnAdd"));
+            type("txtTrueName", "张三");
+            type("txtAccount", account + "9");
+            Ui.Click(Ui.Field<Control>(dialog, "btnAdd"));
+            type("txtAccount", account);
             Ui.Click(Ui.Field<Control>(dialog, "btnAdd"));
         }
 

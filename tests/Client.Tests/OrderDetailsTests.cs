@@ -298,6 +298,37 @@ namespace Client.Tests
                 Assert.Equal(new[] { "拉黑打手成功。" }, Ui.AnswerMessageBoxes(() => Ui.Click(Ui.Field<Control>(Ui.Find<Client.Controls.DoubleControl>(details), "btnSetBlack"))));
                 Assert.Contains(10003, RelationBLL.GetRelations("sd", "", "", "1", 1).lists.Select(x => x.sd_account_id));
                 RelationBLL.DeleteSoldier(10003);
+
+                // On the details tab too, the button follows the invitation.
+                var invite = Ui.Field<Control>(form, "btnInvite");
+                Assert.Equal("取消邀请成功。", Ui.AnswerMessageBoxes(() => Ui.Click(invite)).Last());
+                Assert.Equal("发起邀请", invite.Text);
+            }
+        }
+
+        [Fact]
+        public void Double_ClosingCardsKeepsTheSelectionAndTheScroll()
+        {
+            using (var list = Ui.Show(new PanelApplyList()))
+            {
+                var cleared = 0;
+                list.ClearMessageHandler += () => cleared++;
+                list.LoadMessageHandler += detail => { };
+                list.SetList(Enumerable.Range(1, 8).Select(i => new ResDoubleDetail { id = i, nickname = "打手" + i }).ToList());
+                var cards = Ui.Field<List<Client.Controls.DoubleControl>>(list, "_Panels").ToList();
+                var scroll = Ui.Field<ScrollBar>(list, "sbScroll");
+                var inner = Ui.Field<Panel>(list, "pnlInner");
+                scroll.Value = scroll.Maximum;
+                Assert.True(inner.Top < 0);
+
+                // A card above the selected one closes: closing the selected one then clears its messages.
+                Ui.Click(cards[2]);
+                Ui.Click(Ui.Field<Control>(cards[0], "btnClose"));
+                Ui.Click(Ui.Field<Control>(cards[2], "btnClose"));
+                Assert.Equal(1, cleared);
+                // Down to six cards, the scrollbar hides and the cards start at the top again.
+                Assert.False(scroll.Visible);
+                Assert.Equal(0, inner.Top);
             }
         }
     }

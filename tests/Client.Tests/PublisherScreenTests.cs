@@ -50,6 +50,8 @@ namespace Client.Tests
                 messages = Ui.Answer(() => Ui.Click(Ui.Field<Control>(form, "btnCreate")), dialog => Ui.PayPassword(dialog, Session.PublisherPay));
                 Assert.Equal(new[] { "发布订单成功。" }, messages);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
+                // The passwords travel in the request body, so no URL the server logged holds them.
+                Assert.DoesNotContain(Session.ServerLog(), x => x.Contains("pwd88") || x.Contains("pay_pwd=" + Session.PublisherPay));
             }
             Assert.Equal(before - 40, Session.Balance());
             using (var panel = Ui.Show(new PanelSendOrderMgr()))

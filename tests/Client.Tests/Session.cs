@@ -34,14 +34,22 @@ namespace Client.Tests
         }
 
         /// <summary>
-        /// The last SMS code the ApiServer printed for a phone (test.sh keeps its console in server.log).
+        /// The last SMS code the ApiServer printed for a phone.
         /// </summary>
         public static string SmsCode(string mobile)
+        {
+            return ServerLog().Last(x => x.StartsWith("SMS code for " + mobile + " ")).Split(' ').Last().Trim();
+        }
+
+        /// <summary>
+        /// The lines the ApiServer printed (test.sh keeps its console in server.log): each request's method and URL, and the SMS codes.
+        /// </summary>
+        public static string[] ServerLog()
         {
             var log = Path.Combine(Application.StartupPath, "../../../../stubs/ApiServer/bin/Debug/server.log");
             using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
             {
-                return reader.ReadToEnd().Split('\n').Last(x => x.StartsWith("SMS code for " + mobile + " ")).Split(' ').Last().Trim();
+                return reader.ReadToEnd().Split('\n');
             }
         }
     }

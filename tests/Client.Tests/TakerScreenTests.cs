@@ -203,6 +203,37 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void Friends_SearchedByLastLoginAndOnline()
+        {
+            Session.As(Session.Player2, Session.Player2Pwd);
+            Session.As(Session.Player, Session.PlayerPwd);
+            Assert.Equal("", RelationBLL.AddSoldier(10003, 0, ""));
+            try
+            {
+                using (var take = Ui.Show(new FormTakeMgr()))
+                {
+                    take.ShowTab(TakeMangerTabs.FriendManager);
+                    Application.DoEvents();
+                    var panel = Ui.Find<PanelFriendMgr>(take);
+                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeStart").Value = new DateTime(2000, 1, 1);
+                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = new DateTime(2000, 1, 2);
+                    Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                    Assert.Empty(Rows<Relation>(panel, "listSoldiers"));
+
+                    // player02 signed in today and still holds a token.
+                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = DateTime.Now;
+                    Ui.Field<CheckBox>(panel, "chbOnline").Checked = true;
+                    Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                    Assert.Contains(10003, Rows<Relation>(panel, "listSoldiers").Select(x => x.sd_account_id));
+                }
+            }
+            finally
+            {
+                RelationBLL.DeleteSoldier(10003);
+            }
+        }
+
+        [Fact]
         public void Publishers_SearchedAndOneDeleted()
         {
             // Taking an order makes its publisher one of the taker's publishers.

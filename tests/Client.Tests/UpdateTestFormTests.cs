@@ -70,6 +70,30 @@ namespace Client.Tests
             }
         }
 
+        [Fact]
+        public void CreateButton_RefusesAFolderOutsideTheToolsFolder()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "release_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "a.dll"), "a");
+            File.Delete("Update.xml");
+            try
+            {
+                using (var form = new updateTest.FormMain())
+                {
+                    form.Show();
+                    Field<TextBox>(form, "txtWebUrl").Text = folder;
+                    var messages = Ui.AnswerMessageBoxes(() => Field<Button>(form, "btnCreate").PerformClick());
+                    Assert.Equal(new[] { "请选择本程序所在文件夹内的文件夹。" }, messages);
+                    Assert.False(File.Exists("Update.xml"));
+                }
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         private static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);

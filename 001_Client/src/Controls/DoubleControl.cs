@@ -40,10 +40,11 @@ namespace Client.Controls
 			if (ApplyDetail != null)
 			{
 				// The head picture loads on a worker thread so the labels appear without waiting
-				// for it.
+				// for it; it is set on the UI thread.
 				Task.Run(() =>
 				{
-					this.picHeadImg.Image = ImageHelper.GetHeadPicture(ApplyDetail.head_pic, 55, 55, null);
+					var image = ImageHelper.GetHeadPicture(ApplyDetail.head_pic, 55, 55, null);
+					this.BeginInvoke(new Action(() => this.picHeadImg.Image = image));
 				});
 				this.lblNickName.Text = ApplyDetail.nickname.GetValue(true);
 				this.lblTitle.Text = ApplyDetail.title.GetValue(true);

@@ -109,8 +109,10 @@ namespace Client.Forms
             //查看下单记录
             if (StringHelper.IsValid(this.OrderNo))
             {
-                var dialog = new FormViewRecord(this.OrderNo, false);
-                dialog.ShowDialog(this);
+                using (var dialog = new FormViewRecord(this.OrderNo, false))
+                {
+                    dialog.ShowDialog(this);
+                }
             }
         }
 
@@ -152,17 +154,19 @@ namespace Client.Forms
             else
             {
                 //添加内容
-                FormOperateDouble dlg = new FormOperateDouble(true);
-                // Closing the dialog without OK sends no invitation.
-                if (dlg.ShowDialog(this) != DialogResult.OK)
+                using (FormOperateDouble dlg = new FormOperateDouble(true))
                 {
-                    return;
-                }
+                    // Closing the dialog without OK sends no invitation.
+                    if (dlg.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return;
+                    }
 
-                msg = LoadingHelper.Load<string>(this, () =>
-                {
-                    return DoubleBLL.SubmitInvite(this.OrderNo, dlg.Content);
-                }, true);
+                    msg = LoadingHelper.Load<string>(this, () =>
+                    {
+                        return DoubleBLL.SubmitInvite(this.OrderNo, dlg.Content);
+                    }, true);
+                }
             }
 
             // A non-empty message means the call failed. The button text names the operation in
@@ -174,6 +178,9 @@ namespace Client.Forms
             }
 
             MsgBoxHelper.ShowMessage(this.btnInvite.Text + "成功。", this);
+            // The button now offers the other operation, whichever tab is shown.
+            this._CanCancel = !this._CanCancel;
+            this.btnInvite.Text = this._CanCancel ? "取消邀请" : "发起邀请";
 
             //=======刷新当前面板
             if (this.m_TabHelper.GetSelectedTab() == this.tabDoubleHall)
@@ -258,12 +265,15 @@ namespace Client.Forms
             {
                 try
                 {
-                    // Fetches the first page of 30 hall entries. Any exception is swallowed, so
-                    // either property may stay null and the checks below must allow for that.
+                    // Fetches the first page of 30 hall entries. An exception is shown, and either
+                    // property may stay null, so the checks below must allow for that.
                     this.DoubleHall = DoubleBLL.GetDoubleList(this.OrderNo, false, string.Empty, string.Empty, string.Empty, 1, 30);
                     this.DoubleDetails = DoubleBLL.GetDoulbeDetail(this.OrderNo);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MsgBoxHelper.ShowError("加载双排信息失败：" + ex.Message, this);
+                }
             }, true);
 
             if (this.DoubleHall != null)

@@ -157,6 +157,11 @@ namespace Client.Forms
                 // confirmation.
                 trueNameValidat.Text = "";
                 imgTrueName.BackgroundImage = global::BridaLio.Skins.Properties.Resources.ico_ok_vlidat;
+                // A filled confirmation is checked again, so a changed name shows the mismatch there.
+                if (txtCheckName.Text != "")
+                {
+                    txtCheckName_Leave(sender, e);
+                }
             }
 
         }
@@ -213,6 +218,11 @@ namespace Client.Forms
                 // confirmation label.
                 accountValidat.Text = "";
                 imgAccount.BackgroundImage = global::BridaLio.Skins.Properties.Resources.ico_ok_vlidat;
+                // A filled confirmation is checked again, so a changed number shows the mismatch there.
+                if (txtCheckAccount.Text != "")
+                {
+                    txtCheckAccount_Leave(sender, e);
+                }
             }
         }
 

@@ -170,8 +170,8 @@ namespace Client.Forms
 				// Only injected when the collapsed markup ends exactly in "</body></html>". The js
 				// paths are relative to frame.html in the html folder.
 				builder.Replace("</body></html>", @"<script src=""js/jquery-1.11.3.min.js""></script><script src=""js/frame.js""></script></body></html>");
-				// This relative path resolves against the process's current directory.
-				string file = "html\\frame.html";
+				// Beside the program, as home.html is, whatever the current directory.
+				string file = Application.StartupPath + "\\html\\frame.html";
 				using (FileStream fs = new FileStream(file, FileMode.Create))
 				{
 					using (StreamWriter sw = new StreamWriter(fs))

@@ -29,7 +29,7 @@ namespace Client.Forms
 			this.InitializeComponent();
 			base.CenterToParent();
 			// Passing true also syncs the radios, which start with radioGood checked. Channel
-			// values other than the three cases leave the tip and radios unchanged.
+			// values other than the three cases are taken as "great", the radio shown checked.
 			this.SelectChannel(channel, true);
 		}
 
@@ -66,7 +66,7 @@ namespace Client.Forms
 		/// </summary>
 		private void SelectChannel(string channel, bool check)
 		{
-			// This is stored before the switch, so an unmatched value is kept as it is.
+			// This is stored before the switch; an unmatched value is replaced by "great" below.
 			this.SelectedChannel = StringHelper.GetValue(channel, true);
 			switch (this.SelectedChannel)
 			{
@@ -104,6 +104,11 @@ namespace Client.Forms
 						this.radioStandard.Checked = false;
 						this.radioPrivate.Checked = true;
 					}
+					break;
+				}
+				default:
+				{
+					this.SelectChannel("great", check);
 					break;
 				}
 			}

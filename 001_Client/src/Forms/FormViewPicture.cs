@@ -121,6 +121,11 @@ namespace Client.Forms
             {
                 components.Dispose();
             }
+            // The loaded picture holds an unmanaged bitmap.
+            if (disposing && picContent.Image != null)
+            {
+                picContent.Image.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -47,7 +47,7 @@ namespace Client.Helpers
                 }
                 else
                 {
-                    reg.SetValue(name, false);
+                    reg.DeleteValue(name, false);
                 }
             }
             catch (Exception)
@@ -183,18 +183,18 @@ namespace Client.Helpers
             Microsoft.Win32.RegistryKey reg = null;
             try
             {
-                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"zenlatia\LOL", true);
+                // The key ReadLOLSetupPath reads.
+                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\zenlatia\LOL", true);
                 if (reg == null)
                 {
                     return;
                 }
-                using (Microsoft.Win32.RegistryKey subKey = reg.CreateSubKey(@"zenlatia\LOL"))
-                {
-                    subKey.SetValue("setup", path);
-                    subKey.Close();
-                }
+                reg.SetValue("setup", path);
             }
             catch (Exception)
+            {
+            }
+            finally
             {
                 if (reg != null) reg.Close();
             }
@@ -215,13 +215,12 @@ namespace Client.Helpers
                 {
                     return;
                 }
-                using (Microsoft.Win32.RegistryKey subKey = reg.CreateSubKey(@"zenlatia\TGP"))
-                {
-                    subKey.SetValue("setup", path);
-                    subKey.Close();
-                }
+                reg.SetValue("setup", path);
             }
             catch (Exception)
+            {
+            }
+            finally
             {
                 if (reg != null) reg.Close();
             }

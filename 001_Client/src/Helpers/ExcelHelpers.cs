@@ -111,9 +111,9 @@ namespace Client.Helpers
                     cell.SetCellValue(temp);
                     cell.CellStyle = style;
                     // Width is in 1/256ths of a character, so a 5-character value gives (5 + 15) *
-                    // 256 = 5120, or 20 characters. Each row overwrites it, so the last row
-                    // decides the final width.
-                    sheet.SetColumnWidth(i, (temp.Length + 15) * 256);
+                    // 256 = 5120, or 20 characters, up to the 255 characters a sheet allows. Each
+                    // row overwrites it, so the last row decides the final width.
+                    sheet.SetColumnWidth(i, Math.Min(temp.Length + 15, 255) * 256);
                 }
                 rowIndex++;
             }
@@ -136,9 +136,10 @@ namespace Client.Helpers
                 else
                 {
                     // FileMode.Create truncates any existing file at this path.
-                    FileStream Files = new FileStream(Name, FileMode.Create);
-                    workbook.Write(Files);
-                    Files.Close();
+                    using (FileStream Files = new FileStream(Name, FileMode.Create))
+                    {
+                        workbook.Write(Files);
+                    }
                     workbook = null;
                     MessageBox.Show(Name + " 保存成功", "提示", MessageBoxButtons.OK);
                 }

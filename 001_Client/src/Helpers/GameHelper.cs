@@ -198,8 +198,11 @@ namespace Client.Helpers
             }
             foreach (var game in Games)
             {
+                // A game with no areas, or an area with no servers, is skipped.
+                if (game.areas == null) continue;
                 foreach (var area in game.areas)
                 {
+                    if (area.servers == null) continue;
                     foreach (var server in area.servers)
                     {
                         if (server.code.Equals(serverCode))

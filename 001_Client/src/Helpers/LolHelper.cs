@@ -33,12 +33,14 @@ namespace Client.Helpers
             {
                 string Params = "";
                 Params = args;
-                System.Diagnostics.Process MyProcess = new System.Diagnostics.Process();
-                ProcessStartInfo StartInfo = new ProcessStartInfo(filename, Params);
-                MyProcess.StartInfo = StartInfo;
-                MyProcess.StartInfo.UseShellExecute = false;
-                MyProcess.Start();
-                return true;
+                using (System.Diagnostics.Process MyProcess = new System.Diagnostics.Process())
+                {
+                    ProcessStartInfo StartInfo = new ProcessStartInfo(filename, Params);
+                    MyProcess.StartInfo = StartInfo;
+                    MyProcess.StartInfo.UseShellExecute = false;
+                    MyProcess.Start();
+                    return true;
+                }
             }
             catch (Exception ex)
             {
@@ -88,7 +90,8 @@ namespace Client.Helpers
             {
                 byte[] nKeyState = new byte[256];
                 GetKeyboardState(nKeyState);
-                return nKeyState[20] == 1;
+                // The low bit is the toggle state; the high bit is set while the key is held down.
+                return (nKeyState[20] & 1) == 1;
             }
         }
 
@@ -110,7 +113,10 @@ namespace Client.Helpers
                 //加密
                 string miwen = AesEncrypt.AesEncrypt1(original, "YOUR_AES_KEY");
                 string Exev = string.Format("{0}|http://inf.fendavia.example/@endtag@{1}|{2}|300", gamePath, account, miwen);
-                StartProcess(aFile, Exev);
+                if (!StartProcess(aFile, Exev))
+                {
+                    return "启动游戏失败";
+                }
                 return string.Empty;
             }
             catch (Exception ex)

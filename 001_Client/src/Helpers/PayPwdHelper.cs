@@ -50,20 +50,22 @@ namespace Client.Helpers
         /// <remarks>2013-10-12 创建</remarks>
         private static string ShowInputPwdForm(IWin32Window owner)
         {
-            var form = new FormInputPayPwd();
-            if (form.ShowDialog(owner) != DialogResult.OK)
+            using (var form = new FormInputPayPwd())
             {
-                return string.Empty;
+                if (form.ShowDialog(owner) != DialogResult.OK)
+                {
+                    return string.Empty;
+                }
+                if (form.DoNotShowAgain)
+                {
+                    _PayPassword = form.PaymentPassword;
+                }
+                else
+                {
+                    _PayPassword = string.Empty;
+                }
+                return form.PaymentPassword;
             }
-            if (form.DoNotShowAgain)
-            {
-                _PayPassword = form.PaymentPassword;
-            }
-            else
-            {
-                _PayPassword = string.Empty;
-            }
-            return form.PaymentPassword;
         }
 
         /// <summary>

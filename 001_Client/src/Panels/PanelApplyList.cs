@@ -104,7 +104,7 @@ namespace Client.Panels
                 if (_SelectedIndex >= 0)
                 {
                     // The earlier card is found by its index, which must match its list position.
-                    var prevPanel = _Panels.FirstOrDefault(x => x.Index == _SelectedIndex);
+                    var prevPanel = _Panels.FirstOrDefault(x => x != null && x.Index == _SelectedIndex);
                     if (prevPanel != null)
                     {
                         prevPanel.SetSelected(false);
@@ -113,7 +113,7 @@ namespace Client.Panels
 
                 _SelectedIndex = index;
                 _SelectedApplyId = id;
-                var panel = _Panels.FirstOrDefault(x => x.ApplyDetail.id == id);
+                var panel = _Panels.FirstOrDefault(x => x != null && x.ApplyDetail.id == id);
                 if (LoadMessageHandler != null)
                 {
                     LoadMessageHandler(panel.ApplyDetail);
@@ -146,6 +146,11 @@ namespace Client.Panels
                 {
                     ClearMessageHandler();
                 }
+            }
+            else if (index < _SelectedIndex)
+            {
+                // The selected card moves up one place.
+                _SelectedIndex--;
             }
 
             // Removing by position relies on each card's index matching its list position, which
@@ -187,6 +192,8 @@ namespace Client.Panels
         /// </summary>
         public void ResortPanels()
         {
+            // With no card left, the no-apply label shows again.
+            lblNoApply.Visible = !_Panels.Any();
             if (!_Panels.Any()) return;
 
             var currY = 0;
@@ -208,6 +215,12 @@ namespace Client.Panels
                 pnlInner.Width += xChange;
             }
             sbScroll.Visible = newVisible;
+            if (!newVisible)
+            {
+                // Without the scrollbar the cards start at the top again.
+                sbScroll.Value = 0;
+                pnlInner.Top = 0;
+            }
 
             for (var i = 0; i < panelCount; i++)
             {

@@ -145,8 +145,9 @@ namespace Client.Panels
                     ccPageInfo.SetCount(0, 0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("查询提现明细失败：" + ex.Message, this);
             }
             finally
             {

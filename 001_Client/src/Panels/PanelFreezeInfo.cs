@@ -237,6 +237,7 @@ namespace Client.Panels
             }
             catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("查询冻结明细失败：" + ex.Message, this);
             }
             finally
             {

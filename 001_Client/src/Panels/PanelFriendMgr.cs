@@ -175,7 +175,7 @@ namespace Client.Panels
 
         private void btnAddGroup_Click(object sender, EventArgs e)
         {
-            FormCreateGroup dlg = new FormCreateGroup(null);
+            using (FormCreateGroup dlg = new FormCreateGroup(null))
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
@@ -203,7 +203,7 @@ namespace Client.Panels
             }
             else
             {
-                FormCreateGroup dlg = new FormCreateGroup(this._GroupName);
+                using (FormCreateGroup dlg = new FormCreateGroup(this._GroupName))
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
@@ -398,8 +398,9 @@ namespace Client.Panels
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("操作打手失败：" + ex.Message, this);
             }
         }
 
@@ -419,12 +420,12 @@ namespace Client.Panels
             }
             else if (this.IsInOperate(e.RowIndex, e.ColumnIndex, point))
             {
-                base.Cursor = Cursors.Hand;
+                this.listSoldiers.Cursor = Cursors.Hand;
                 flag = false;
             }
             if (flag)
             {
-                base.Cursor = Cursors.Default;
+                this.listSoldiers.Cursor = Cursors.Default;
             }
         }
 
@@ -741,7 +742,7 @@ namespace Client.Panels
             {
                 case OperationType.Modify:
                 {
-                    FormEditRelation dlg = new FormEditRelation(false, relation.group_name, relation.remark);
+                    using (FormEditRelation dlg = new FormEditRelation(false, relation.group_name, relation.remark))
                     if (dlg.ShowDialog(this) == DialogResult.OK)
                     {
                         LoadingHelper.Load(FormMain.Instance, delegate {
@@ -818,10 +819,13 @@ namespace Client.Panels
                     {
                         keyword = this.txtKeyword.Text.Trim();
                     }
+                    // The last-login range is sent as dates, and the online box as "1" or "0".
+                    string loginStart = this.dtpLoginTimeStart.Value.ToString("yyyy-MM-dd");
+                    string loginEnd = this.dtpLoginTimeEnd.Value.ToString("yyyy-MM-dd");
                     ResRelationList list = LoadingHelper.Load<ResRelationList>(FormMain.Instance, delegate {
                         // PageIndex is read after the reset above, so a reset load always asks for
                         // the first page.
-                        return RelationBLL.GetRelations(_Type, keyword, groupId, this._IsBlack ? "1" : "0", this.ccPageInfo.PageIndex);
+                        return RelationBLL.GetRelations(_Type, keyword, groupId, this._IsBlack ? "1" : "0", this.ccPageInfo.PageIndex, loginStart, loginEnd, this.chbOnline.Checked ? "1" : "0");
                     }, showLoading);
                     // A null result or null list shows an empty grid with zero pages and hides the
                     // header box.
@@ -839,8 +843,9 @@ namespace Client.Panels
                         this.ccPageInfo.SetCount(0, 0);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MsgBoxHelper.ShowError("加载打手列表失败：" + ex.Message, this);
                 }
                 finally
                 {

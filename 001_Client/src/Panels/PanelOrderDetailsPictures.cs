@@ -71,7 +71,10 @@ namespace Client.Panels
                 return;
             var picture = listPictures.Rows[e.RowIndex].DataBoundItem as ResOrderPicture;
             if (picture != null)
-                new FormViewPicture(picture.url).ShowDialog(this);
+                using (var viewer = new FormViewPicture(picture.url))
+                {
+                    viewer.ShowDialog(this);
+                }
         }
     }
 }

@@ -213,7 +213,10 @@ namespace Client.Panels
                     this.OperateRelation(relation, (OperationType)btn.ID);
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MsgBoxHelper.ShowError("操作上家失败：" + ex.Message, this);
+            }
         }
 
         private void listPublishers_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -232,12 +235,12 @@ namespace Client.Panels
 
             if (this.IsInOperate(e.RowIndex, e.ColumnIndex, ptMouseInCtrl)) //操作按钮
             {
-                this.Cursor = Cursors.Hand;
+                this.listPublishers.Cursor = Cursors.Hand;
                 setArrowCursor = false;
             }
 
             // Leaving a button resets the cursor; over the header it is left unchanged.
-            if (setArrowCursor) this.Cursor = Cursors.Default;
+            if (setArrowCursor) this.listPublishers.Cursor = Cursors.Default;
         }
 
         private void listPublishers_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -508,7 +511,10 @@ namespace Client.Panels
                     this.ccPageInfo.SetCount(0, 0); //重设页码信息
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MsgBoxHelper.ShowError("加载上家列表失败：" + ex.Message, this);
+            }
             finally
             {
                 // Cleared even on failure, otherwise every later load would be refused.

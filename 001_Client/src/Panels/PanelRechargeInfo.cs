@@ -170,8 +170,9 @@ namespace Client.Panels
                     this.ccPageInfo.SetCount(0, 0);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("查询充值明细失败：" + ex.Message, this);
             }
             finally
             {
@@ -327,8 +328,9 @@ namespace Client.Panels
                     OperateRechargeInfo(rowData, (Helpers.OperationType)btn.ID);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MsgBoxHelper.ShowError("打开支付页面失败：" + ex.Message, this);
             }
         }
 

@@ -209,7 +209,7 @@ namespace Client.Panels
         {
             // Passing null instead of a role id, as the Modify path does, opens the dialog for a
             // new position.
-            FormEditRole form = new FormEditRole(null);
+            using (FormEditRole form = new FormEditRole(null))
             if (form.ShowDialog(this) == DialogResult.OK)
             {
                 LoadList();
@@ -263,9 +263,11 @@ namespace Client.Panels
             switch (type)
             {
                 case OperationType.Modify:
-                    FormEditRole form = new FormEditRole(role.id);
-                    form.SetRoleInfo(role.name, role.description, role.permission);
-                    success = form.ShowDialog(this) == DialogResult.OK;
+                    using (FormEditRole form = new FormEditRole(role.id))
+                    {
+                        form.SetRoleInfo(role.name, role.description, role.permission);
+                        success = form.ShowDialog(this) == DialogResult.OK;
+                    }
                     if (success)
                     {
                         LoadList();

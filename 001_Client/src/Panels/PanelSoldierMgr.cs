@@ -418,7 +418,8 @@ namespace Client.Panels
                 }   
             }
             catch (Exception ex)
-            {                
+            {
+                MsgBoxHelper.ShowError("操作打手失败：" + ex.Message, this);
             }
         }
 
@@ -437,11 +438,11 @@ namespace Client.Panels
             //判断是否在操作列的指定按钮上
             if (e.RowIndex >= 0 && IsInOperate(e.RowIndex, e.ColumnIndex, point))
             {
-                this.Cursor = Cursors.Hand;
+                listSoldiers.Cursor = Cursors.Hand;
                 useDefaultCursor = false;
             }
 
-            if (useDefaultCursor) this.Cursor = Cursors.Default;
+            if (useDefaultCursor) listSoldiers.Cursor = Cursors.Default;
         }
 
         private void listSoldiers_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
@@ -946,7 +947,7 @@ namespace Client.Panels
             }
             catch (Exception ex)
             {
-
+                MsgBoxHelper.ShowError("加载打手列表失败：" + ex.Message, this);
             }
             finally
             {

@@ -147,7 +147,10 @@ namespace Client.Panels
                     #endregion
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MsgBoxHelper.ShowError("操作员工失败：" + ex.Message, this);
+            }
         }
 
         private void listStaffs_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)
@@ -311,7 +314,10 @@ namespace Client.Panels
                     this.chbSelectAll.Visible = false;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MsgBoxHelper.ShowError("加载员工列表失败：" + ex.Message, this);
+            }
             finally
             {
                 _IsLoading = false;

@@ -350,13 +350,17 @@ namespace BridaLio.Tools
                                                                       System.Text.RegularExpressions.RegexOptions.Compiled | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
             byte[] bts = new byte[2];
+            // The text between the escapes is kept as it is.
+            int last = 0;
             foreach (System.Text.RegularExpressions.Match m in matches)
             {
+                returnstr += str.Substring(last, m.Index - last);
+                last = m.Index + m.Length;
                 bts[0] = (byte)int.Parse(m.Groups[2].Value, System.Globalization.NumberStyles.HexNumber);
                 bts[1] = (byte)int.Parse(m.Groups[1].Value, System.Globalization.NumberStyles.HexNumber);
                 returnstr += System.Text.Encoding.Unicode.GetString(bts);
             }
-            return returnstr;
+            return returnstr + str.Substring(last);
         }
 
         public static string ToBase64String(this string str)
