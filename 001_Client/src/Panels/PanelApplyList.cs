@@ -217,9 +217,9 @@ namespace Client.Panels
             sbScroll.Visible = newVisible;
             if (!newVisible)
             {
-                // Without the scrollbar the cards start at the top again.
+                // Without the scrollbar the cards start at the top again: sbScroll_ValueChanged
+                // moves the inner panel back to 0.
                 sbScroll.Value = 0;
-                pnlInner.Top = 0;
             }
 
             for (var i = 0; i < panelCount; i++)

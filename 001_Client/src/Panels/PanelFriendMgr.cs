@@ -176,21 +176,23 @@ namespace Client.Panels
         private void btnAddGroup_Click(object sender, EventArgs e)
         {
             using (FormCreateGroup dlg = new FormCreateGroup(null))
-            if (dlg.ShowDialog(this) == DialogResult.OK)
             {
-                string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
-                    return RelationBLL.AddGroup(dlg.GroupName.GetValue(true), _Type);
-                });
-                // A returned message means the call failed; success returns nothing to show.
-                if (error.IsValid())
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    MsgBoxHelper.ShowError(error, this);
-                }
-                else
-                {
-                    // Reloading keeps _GroupId, so the current selection is picked again from the
-                    // new list.
-                    this.InitGroups(true);
+                    string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
+                        return RelationBLL.AddGroup(dlg.GroupName.GetValue(true), _Type);
+                    });
+                    // A returned message means the call failed; success returns nothing to show.
+                    if (error.IsValid())
+                    {
+                        MsgBoxHelper.ShowError(error, this);
+                    }
+                    else
+                    {
+                        // Reloading keeps _GroupId, so the current selection is picked again from the
+                        // new list.
+                        this.InitGroups(true);
+                    }
                 }
             }
         }
@@ -204,18 +206,20 @@ namespace Client.Panels
             else
             {
                 using (FormCreateGroup dlg = new FormCreateGroup(this._GroupName))
-                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
-                        return RelationBLL.UpdateGroup(this._GroupId, dlg.GroupName.GetValue(true), _Type);
-                    });
-                    if (error.IsValid())
+                    if (dlg.ShowDialog(this) == DialogResult.OK)
                     {
-                        MsgBoxHelper.ShowError(error, this);
-                    }
-                    else
-                    {
-                        this.InitGroups(true);
+                        string error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
+                            return RelationBLL.UpdateGroup(this._GroupId, dlg.GroupName.GetValue(true), _Type);
+                        });
+                        if (error.IsValid())
+                        {
+                            MsgBoxHelper.ShowError(error, this);
+                        }
+                        else
+                        {
+                            this.InitGroups(true);
+                        }
                     }
                 }
             }
@@ -743,18 +747,20 @@ namespace Client.Panels
                 case OperationType.Modify:
                 {
                     using (FormEditRelation dlg = new FormEditRelation(false, relation.group_name, relation.remark))
-                    if (dlg.ShowDialog(this) == DialogResult.OK)
                     {
-                        LoadingHelper.Load(FormMain.Instance, delegate {
-                            error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
-                                return RelationBLL.UpdateSoldier(relation.id, dlg.GroupId, dlg.Remark, string.Empty);
-                            });
-                            success = !error.IsValid();
-                            if (success)
-                            {
-                                this.LoadList(true, false);
-                            }
-                        }, true);
+                        if (dlg.ShowDialog(this) == DialogResult.OK)
+                        {
+                            LoadingHelper.Load(FormMain.Instance, delegate {
+                                error = LoadingHelper.Load<string>(FormMain.Instance, delegate {
+                                    return RelationBLL.UpdateSoldier(relation.id, dlg.GroupId, dlg.Remark, string.Empty);
+                                });
+                                success = !error.IsValid();
+                                if (success)
+                                {
+                                    this.LoadList(true, false);
+                                }
+                            }, true);
+                        }
                     }
                     break;
                 }

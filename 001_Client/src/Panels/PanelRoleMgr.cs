@@ -210,9 +210,11 @@ namespace Client.Panels
             // Passing null instead of a role id, as the Modify path does, opens the dialog for a
             // new position.
             using (FormEditRole form = new FormEditRole(null))
-            if (form.ShowDialog(this) == DialogResult.OK)
             {
-                LoadList();
+                if (form.ShowDialog(this) == DialogResult.OK)
+                {
+                    LoadList();
+                }
             }
         }
 
