@@ -33,5 +33,5 @@ case "${1:-}" in
     update) run 005_updateTest/bin/Debug/updateTest.exe ;;
     *)
         start_server
-        run 001_Client/bin/Debug/Client.exe ;;
+        run Client/bin/Debug/Client.exe ;;
 esac
