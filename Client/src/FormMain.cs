@@ -43,7 +43,7 @@ namespace Client
         //鼠标方向
         private MouseDirection _MouseDirection = MouseDirection.None;
         //是否是最大化状态
-        private bool _IsMaxium = false;
+        private bool _IsMaximized = false;
         private int _MinWidth = 0;
         private int _MinHeight = 0;
         private Size _CurrentSize;//当前窗口大小
@@ -293,11 +293,11 @@ namespace Client
 
         private void btnMax_Click(object sender, EventArgs e)
         {
-            // _IsMaxium is tracked separately from WindowState. Minimizing and the tray do not
+            // _IsMaximized is tracked separately from WindowState. Minimizing and the tray do not
             // change it.
-            _IsMaxium = !_IsMaxium;
+            _IsMaximized = !_IsMaximized;
 
-            if (_IsMaxium)  //最大化状态
+            if (_IsMaximized)  //最大化状态
             {
                 WindowState = FormWindowState.Maximized;
                 // The window is sized explicitly to the working area, at its origin, and the hosted
@@ -671,7 +671,7 @@ namespace Client
         //窗体显示
         public void ShowWindow()
         {
-            // Always restores to Normal, even when _IsMaxium is set.
+            // Always restores to Normal, even when _IsMaximized is set.
             this.Show();
             this.WindowState = FormWindowState.Normal;   //恢复
             this.notifyIcon.Visible = false;  //隐藏托盘图标

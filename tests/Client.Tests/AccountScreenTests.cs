@@ -295,7 +295,7 @@ namespace Client.Tests
             Assert.Equal("", PermissionBLL.AddRole(roleName, "", "pub_create"));
             using (var form = Ui.Show(new FormSubMgr()))
             {
-                form.ShowTab(SubMangerTabs.RoleManager);
+                form.ShowTab(SubManagerTabs.RoleManager);
                 Application.DoEvents();
                 var panel = Ui.Find<PanelRoleMgr>(form);
                 var role = ((System.Collections.Generic.List<Role>)Ui.Field<DataGridView>(panel, "listRoles").DataSource).Single(x => x.name == roleName);

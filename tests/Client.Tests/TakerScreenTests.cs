@@ -109,8 +109,8 @@ namespace Client.Tests
             using (var send = Ui.Show(new FormSendMgr()))
             using (var take = Ui.Show(new FormTakeMgr()))
             {
-                send.ShowTab(SendMangerTabs.SoldierManager);
-                take.ShowTab(TakeMangerTabs.FriendManager);
+                send.ShowTab(SendManagerTabs.SoldierManager);
+                take.ShowTab(TakeManagerTabs.FriendManager);
                 Application.DoEvents();
                 foreach (Form panel in new Form[] { Ui.Find<PanelSoldierMgr>(send), Ui.Find<PanelFriendMgr>(take) })
                 {
@@ -148,7 +148,7 @@ namespace Client.Tests
             Assert.Equal("", RelationBLL.AddGroup(second, "sd"));
             using (var send = Ui.Show(new FormSendMgr()))
             {
-                send.ShowTab(SendMangerTabs.SoldierManager);
+                send.ShowTab(SendManagerTabs.SoldierManager);
                 Application.DoEvents();
                 var panel = Ui.Find<PanelSoldierMgr>(send);
                 Ui.Call(panel, "InitGroups", true);
@@ -212,7 +212,7 @@ namespace Client.Tests
             {
                 using (var take = Ui.Show(new FormTakeMgr()))
                 {
-                    take.ShowTab(TakeMangerTabs.FriendManager);
+                    take.ShowTab(TakeManagerTabs.FriendManager);
                     Application.DoEvents();
                     var panel = Ui.Find<PanelFriendMgr>(take);
                     Ui.Field<DateTimePicker>(panel, "dtpLoginTimeStart").Value = new DateTime(2000, 1, 1);
@@ -240,7 +240,7 @@ namespace Client.Tests
             ServerJobTests.PublishAndTake(Session.Player2, Session.Player2Pwd, Session.Player2Pay);
             using (var take = Ui.Show(new FormTakeMgr()))
             {
-                take.ShowTab(TakeMangerTabs.PublisherManager);
+                take.ShowTab(TakeManagerTabs.PublisherManager);
                 Application.DoEvents();
                 var panel = Ui.Find<PanelPublisherMgr>(take);
                 Ui.Field<TextControl>(panel, "txtKeyword").Text = "nobody";

@@ -14,7 +14,7 @@ namespace Client.Controls
 		/// <summary>
 		/// 清理所有正在使用的资源。
 		/// </summary>
-		/// <param name="Ddisposing">如果应释放托管资源，为 true；否则为 false。</param>
+		/// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))

@@ -393,7 +393,7 @@ namespace Client.Controls
                 int index = _DefaultSelectedIndex;
 
                 GameArea tmpArea = null;
-                GameArea defautlArea = null;
+                GameArea defaultArea = null;
                 for (int i = 0, count = areas.Count; i < count; i++)
                 {
                     tmpArea = areas[i];
@@ -402,7 +402,7 @@ namespace Client.Controls
 
                     if (_DefaultSelectedIndex == i)
                     {
-                        defautlArea = tmpArea;
+                        defaultArea = tmpArea;
                     }
 
                     if (StringHelper.IsValid(selectedAreaName) && tmpArea.area_name.Equals(selectedAreaName))
@@ -417,7 +417,7 @@ namespace Client.Controls
                 // null.
                 if (index == _DefaultSelectedIndex)
                 {
-                    result = defautlArea;
+                    result = defaultArea;
                 }
 
                 this.GameAreas.SelectedIndex = index;
@@ -493,7 +493,7 @@ namespace Client.Controls
 
                 // When the requested name equals "默认服", any server whose name contains it matches.
                 // Any other name must match exactly.
-                bool isDefualtServer = StringHelper.GetValue(selectedServerName, true).Equals("默认服");
+                bool isDefaultServer = StringHelper.GetValue(selectedServerName, true).Equals("默认服");
                 int index = _DefaultSelectedIndex;
 
                 GameServer tmpServer = null;
@@ -513,7 +513,7 @@ namespace Client.Controls
                     {
                         // The first server that matches wins, so of several that contain the text,
                         // the earliest in the list is chosen.
-                        if ((isDefualtServer && tmpServer.server_name.Contains(selectedServerName))
+                        if ((isDefaultServer && tmpServer.server_name.Contains(selectedServerName))
                             || tmpServer.server_name.Equals(selectedServerName))
                         {
                             index = i;

@@ -135,12 +135,12 @@ namespace Client.Forms
             if (button as CcButton == null) return;
             CcButton ctr = button as CcButton;
 
-            int boderSize = 1;
+            int borderSize = 1;
             int size = 1;
 
             if (selected)
             {
-                ctr.BorderSize = boderSize;
+                ctr.BorderSize = borderSize;
                 // Selected and unselected use opposite one-pixel offsets, so a tab must alternate
                 // between states or it drifts.
                 ctr.MoveCtrl(0, size);

@@ -10,7 +10,7 @@ namespace Client.Forms
     /// </summary>
     public partial class FormMoneyManager : Form
     {
-        private Dictionary<MoneyMangerTabs, Form> _Panels = new Dictionary<MoneyMangerTabs, Form>();
+        private Dictionary<MoneyManagerTabs, Form> _Panels = new Dictionary<MoneyManagerTabs, Form>();
 
         public FormMoneyManager()
         {
@@ -21,7 +21,7 @@ namespace Client.Forms
 
         private void FormMoneyManager_Shown(object sender, EventArgs e)
         {
-            ShowTab(MoneyMangerTabs.MoneyInfo);
+            ShowTab(MoneyManagerTabs.MoneyInfo);
         }
 
         private void InitTabs()
@@ -34,10 +34,10 @@ namespace Client.Forms
             rechargeInfo.ShowTabHandler += ShowTab;
             var cashInfo = new PanelCashInfo();
             cashInfo.ShowTabHandler += ShowTab;
-            _Panels.Add(MoneyMangerTabs.MoneyInfo, moneyInfo);
-            _Panels.Add(MoneyMangerTabs.FreezeInfo, freezeInfo);
-            _Panels.Add(MoneyMangerTabs.RechargeInfo, rechargeInfo);
-            _Panels.Add(MoneyMangerTabs.CashInfo, cashInfo);
+            _Panels.Add(MoneyManagerTabs.MoneyInfo, moneyInfo);
+            _Panels.Add(MoneyManagerTabs.FreezeInfo, freezeInfo);
+            _Panels.Add(MoneyManagerTabs.RechargeInfo, rechargeInfo);
+            _Panels.Add(MoneyManagerTabs.CashInfo, cashInfo);
             foreach (Form panel in _Panels.Values)
             {
                 panel.TopLevel = false;
@@ -49,7 +49,7 @@ namespace Client.Forms
         /// <summary>
         /// Each panel raises ShowTabHandler to switch to another one.
         /// </summary>
-        public void ShowTab(MoneyMangerTabs tabName)
+        public void ShowTab(MoneyManagerTabs tabName)
         {
             if (!_Panels.ContainsKey(tabName))
                 return;

@@ -49,12 +49,12 @@ namespace Client.Forms
         private string _GameAccount = string.Empty;
         private string _GamePwd = string.Empty;
         private double _OrderPrice = 0;
-        private double _SafeGurantyFee = 0;
-        private double _EffGurantyFee = 0;
+        private double _SafeGuaranteeFee = 0;
+        private double _EffGuaranteeFee = 0;
         /// <summary>
         /// Each window builds its own copy of the policy-to-operation map.
         /// </summary>
-        private Dictionary<string, EnumOperation> _OprationCollection = GetOperationCollection();
+        private Dictionary<string, EnumOperation> _OperationCollection = GetOperationCollection();
         #endregion
 
         public FormOrderDetails(string orderNo, bool isPublisher) : base("订单详情")
@@ -343,14 +343,14 @@ namespace Client.Forms
             }
 
             HashSet<EnumOperation> operations = new HashSet<EnumOperation>();
-            List<CcButton> operationButtons = GetOprationButtons();
+            List<CcButton> operationButtons = GetOperationButtons();
             foreach (var policy in order.policy)
             {
-                // Every string in order.policy must be a key of _OprationCollection, because the
+                // Every string in order.policy must be a key of _OperationCollection, because the
                 // indexer throws KeyNotFoundException for an unknown policy. Add new server
                 // policies to GetOperationCollection first.
-                EnumOperation opration = _OprationCollection[policy];
-                if (opration == EnumOperation.None)
+                EnumOperation operation = _OperationCollection[policy];
+                if (operation == EnumOperation.None)
                 {
                     continue;
                 }
@@ -358,12 +358,12 @@ namespace Client.Forms
                 // Several policies share one operation (the sd_ and pub_ variants, plus
                 // order_kf_revocation), so duplicates are dropped to keep one button per
                 // operation.
-                if (operations.Contains(opration))
+                if (operations.Contains(operation))
                 {
                     continue;
                 }
 
-                operations.Add(opration);
+                operations.Add(operation);
             }
 
             int index = 0;
@@ -398,8 +398,8 @@ namespace Client.Forms
             _GamePwd = Order.basic.game_pwd;
             // Unparsable amounts fall back to the 0 passed as default.
             _OrderPrice = StringHelper.ToDouble(Order.basic.order_price, 0);
-            _SafeGurantyFee = StringHelper.ToDouble(Order.basic.safe_money, 0);
-            _EffGurantyFee = StringHelper.ToDouble(Order.basic.speed_money, 0);
+            _SafeGuaranteeFee = StringHelper.ToDouble(Order.basic.safe_money, 0);
+            _EffGuaranteeFee = StringHelper.ToDouble(Order.basic.speed_money, 0);
             // For example, add_price "5" marks the order golden, and "0" does not.
             _IsGoldenOrder = StringHelper.ToDecimal(Order.basic.add_price, 0.0m) > 0.0m;
             Game game = GameHelper.GetGameByName(Order.basic.game_name);
@@ -462,7 +462,7 @@ namespace Client.Forms
                     }
                     else if (info.cancel_type_desc == "接单者")
                     {
-                        ShowButtons(EnumOperation.AprovelRepeal, EnumOperation.ApplyArbitration);
+                        ShowButtons(EnumOperation.ApproveRepeal, EnumOperation.ApplyArbitration);
                     }
                     break;
                 case "客服介入中":
@@ -472,7 +472,7 @@ namespace Client.Forms
                     }
                     else if (info.msg_sd_cancel == "Y")
                     {
-                        ShowButtons(EnumOperation.AprovelRepeal,EnumOperation.CancelApplyArbitration);
+                        ShowButtons(EnumOperation.ApproveRepeal,EnumOperation.CancelApplyArbitration);
                     }
                     break;
                 case "等待验收":
@@ -524,7 +524,7 @@ namespace Client.Forms
                 case "撤销中":
                     if (info.cancel_type_desc == "发单者")
                     {
-                        ShowButtons(EnumOperation.AprovelRepeal, EnumOperation.ApplyArbitration);
+                        ShowButtons(EnumOperation.ApproveRepeal, EnumOperation.ApplyArbitration);
                     }
                     else if (info.cancel_type_desc == "接单者")
                     {
@@ -534,7 +534,7 @@ namespace Client.Forms
                 case "客服介入中":
                     if (info.msg_pub_cancel == "Y")
                     {
-                        ShowButtons(EnumOperation.AprovelRepeal);
+                        ShowButtons(EnumOperation.ApproveRepeal);
                     }
                     else if (info.msg_sd_cancel == "Y")
                     {
@@ -579,7 +579,7 @@ namespace Client.Forms
         /// <param name="btnText">按钮文字</param>
         private void OperateOrder(string btnText)
         {
-            EnumOperation opration = EnumOperation.None;
+            EnumOperation operation = EnumOperation.None;
             // This maps the clicked text back to an operation by comparing descriptions. The scan
             // runs up to Count, so every description must be unique. If the text matches none, the
             // operation stays None and falls to the default branch.
@@ -587,7 +587,7 @@ namespace Client.Forms
             {
                 if (item.GetDescription().Equals(btnText))
                 {
-                    opration = item;
+                    operation = item;
                     break;
                 }
             }
@@ -598,7 +598,7 @@ namespace Client.Forms
             string errMsg = string.Empty;
             bool isSuccess = false;
 
-            switch (opration)
+            switch (operation)
             {
                 case EnumOperation.Delete: // 删除订单
                     if (MsgBoxHelper.ShowPrompt("您确定要删除订单吗？", this))
@@ -609,13 +609,13 @@ namespace Client.Forms
                     break;
                 case EnumOperation.ApplyRepeal: // 申请撤销接单/撤销订单
                     FormApplyRepeal frmApplyRepeal = new FormApplyRepeal(OrderNo, IsPublisher);
-                    frmApplyRepeal.SetPriceInfo(_OrderPrice, _SafeGurantyFee, _EffGurantyFee);
+                    frmApplyRepeal.SetPriceInfo(_OrderPrice, _SafeGuaranteeFee, _EffGuaranteeFee);
                     DialogResult dlgResult = frmApplyRepeal.ShowDialog(this);
                     // Dialog-driven operations report only through DialogResult. For them errMsg
                     // stays empty, so a failure inside the dialog shows no error here.
                     needRefresh = isSuccess = DialogResult.OK == dlgResult;
                     break;
-                case EnumOperation.AprovelRepeal: // 同意撤销
+                case EnumOperation.ApproveRepeal: // 同意撤销
                     if (MsgBoxHelper.ShowPrompt("您确定要同意撤销吗？", this))
                     {
                         string payPwd = PayPwdHelper.GetPayPassword(null);
@@ -793,7 +793,7 @@ namespace Client.Forms
             dic.Add("sd_handle", EnumOperation.None); // 接手订单
             dic.Add("sd_kf", EnumOperation.ApplyArbitration); // 申请客服介入
             dic.Add("sd_cancel_examine", EnumOperation.CancelCheck); // 取消验收
-            dic.Add("sd_handle_revocation", EnumOperation.AprovelRepeal); // 同意撤销
+            dic.Add("sd_handle_revocation", EnumOperation.ApproveRepeal); // 同意撤销
             dic.Add("sd_cancel_revocation", EnumOperation.CancelRepeal); // 取消撤销
             dic.Add("sd_revocation", EnumOperation.ApplyRepeal); // 申请撤销
             dic.Add("sd_note", EnumOperation.None); // 订单备注
@@ -810,7 +810,7 @@ namespace Client.Forms
             dic.Add("pub_lock", EnumOperation.Lock); // 锁定订单
             dic.Add("pub_unlock", EnumOperation.Unlock); // 解锁订单
             dic.Add("pub_change_game_pwd", EnumOperation.None); // 修改游戏账号密码
-            dic.Add("pub_handle_revocation", EnumOperation.AprovelRepeal); // 同意撤销
+            dic.Add("pub_handle_revocation", EnumOperation.ApproveRepeal); // 同意撤销
             dic.Add("pub_revocation", EnumOperation.ApplyRepeal); // 申请撤销
             dic.Add("pub_kf", EnumOperation.ApplyArbitration); // 申请客服介入
             dic.Add("pub_cancel_revocation", EnumOperation.CancelRepeal); // 取消撤销
@@ -824,7 +824,7 @@ namespace Client.Forms
         /// <summary>
         /// List position is the slot index used by ShowControls: 0 is btn1st through 3 is btn4th.
         /// </summary>
-        private List<CcButton> GetOprationButtons()
+        private List<CcButton> GetOperationButtons()
         {
             List<CcButton> list = new List<CcButton>();
             list.Add(btn1st);

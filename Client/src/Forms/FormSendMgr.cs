@@ -40,15 +40,15 @@ namespace Client.Forms
 		/// Each panel raises ShowTabHandler to switch to the other. An unlisted value leaves
 		/// visibility unchanged.
 		/// </summary>
-		public void ShowTab(SendMangerTabs tabName)
+		public void ShowTab(SendManagerTabs tabName)
 		{
 			switch (tabName)
 			{
-				case SendMangerTabs.SendOrderManager:
+				case SendManagerTabs.SendOrderManager:
 					_SendMgr.Show();
 					_SoldierMgr.Hide();
 					break;
-				case SendMangerTabs.SoldierManager:
+				case SendManagerTabs.SoldierManager:
 					_SoldierMgr.Show();
 					_SendMgr.Hide();
 					break;
@@ -61,7 +61,7 @@ namespace Client.Forms
 				_SendMgr.ShowStatusTab(status);
 			}
 			// The status tab is set before the panel is brought to the front.
-			this.ShowTab(SendMangerTabs.SendOrderManager);
+			this.ShowTab(SendManagerTabs.SendOrderManager);
 		}
 	}
 }

@@ -58,15 +58,15 @@ namespace Client.Forms
         /// Exactly one panel is visible after a switch. Any other tab value leaves visibility
         /// unchanged.
         /// </summary>
-        public void ShowTab(SubMangerTabs tabName)
+        public void ShowTab(SubManagerTabs tabName)
         {
             switch (tabName)
             {
-                case SubMangerTabs.StaffManager:
+                case SubManagerTabs.StaffManager:
                     _StaffMgr.Show();
                     _RoleMgr.Hide();
                     break;
-                case SubMangerTabs.RoleManager:
+                case SubManagerTabs.RoleManager:
                     _RoleMgr.Show();
                     _StaffMgr.Hide();
                     break;

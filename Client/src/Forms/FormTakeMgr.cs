@@ -58,23 +58,23 @@ namespace Client.Forms
         /// <summary>
         /// Shows the requested panel and hides the other two, so only one is visible at a time.
         /// </summary>
-        public void ShowTab(TakeMangerTabs tabName)
+        public void ShowTab(TakeManagerTabs tabName)
         {
             switch (tabName)
             {
-                case TakeMangerTabs.TakeOrderManager:
+                case TakeManagerTabs.TakeOrderManager:
                     _TakeMgr.Show();
 
                     _PublisherMgr.Hide();
                     _FriendMgr.Hide();
                     break;
-                case TakeMangerTabs.PublisherManager:
+                case TakeManagerTabs.PublisherManager:
                     _PublisherMgr.Show();
 
                     _TakeMgr.Hide();
                     _FriendMgr.Hide();
                     break;
-                case TakeMangerTabs.FriendManager:
+                case TakeManagerTabs.FriendManager:
                     _FriendMgr.Show();
 
                     _TakeMgr.Hide();
@@ -93,7 +93,7 @@ namespace Client.Forms
                 // Picks the status tab before the panel is brought into view.
                 _TakeMgr.ShowStatusTab(status);
             }
-            ShowTab(TakeMangerTabs.TakeOrderManager);
+            ShowTab(TakeManagerTabs.TakeOrderManager);
         }
     }
 }

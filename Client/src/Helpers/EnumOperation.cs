@@ -16,7 +16,7 @@ namespace Client.Helpers
         ApplyRepeal,
 
         [System.ComponentModel.Description("同意撤销")]
-        AprovelRepeal,
+        ApproveRepeal,
 
         [System.ComponentModel.Description("取消撤销")]
         CancelRepeal,

@@ -14,7 +14,7 @@ namespace Client.Helpers
     /// </summary>
     public static class GameHelper
     {
-        #region Properies
+        #region Properties
         /// <summary>
         /// These sentinels are shared instances, so changing one changes it in every list that
         /// holds it.

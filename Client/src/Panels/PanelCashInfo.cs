@@ -31,7 +31,7 @@ namespace Client.Panels
         {
             if(null != ShowTabHandler)
             {
-                ShowTabHandler(MoneyMangerTabs.MoneyInfo);
+                ShowTabHandler(MoneyManagerTabs.MoneyInfo);
             }
         }
 
@@ -39,7 +39,7 @@ namespace Client.Panels
         {
             if (null != ShowTabHandler)
             {
-                ShowTabHandler(MoneyMangerTabs.FreezeInfo);
+                ShowTabHandler(MoneyManagerTabs.FreezeInfo);
             }
         }
 
@@ -47,7 +47,7 @@ namespace Client.Panels
         {
             if (null != ShowTabHandler)
             {
-                ShowTabHandler(MoneyMangerTabs.RechargeInfo);
+                ShowTabHandler(MoneyManagerTabs.RechargeInfo);
             }
         }
 

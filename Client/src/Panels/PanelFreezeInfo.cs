@@ -94,7 +94,7 @@ namespace Client.Panels
             // There is no subscriber until the owner attaches one.
             if (ShowTabHandler != null)
             {
-                ShowTabHandler(Forms.MoneyMangerTabs.MoneyInfo);
+                ShowTabHandler(Forms.MoneyManagerTabs.MoneyInfo);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Client.Panels
         {
             if (ShowTabHandler != null)
             {
-                ShowTabHandler(Forms.MoneyMangerTabs.CashInfo);
+                ShowTabHandler(Forms.MoneyManagerTabs.CashInfo);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Client.Panels
         {
             if (ShowTabHandler != null)
             {
-                ShowTabHandler(Forms.MoneyMangerTabs.RechargeInfo);
+                ShowTabHandler(Forms.MoneyManagerTabs.RechargeInfo);
             }
         }
 

@@ -148,7 +148,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(TakeMangerTabs.TakeOrderManager);
+                this.ShowTabHandler(TakeManagerTabs.TakeOrderManager);
             }
         }
 
@@ -156,7 +156,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(TakeMangerTabs.PublisherManager);
+                this.ShowTabHandler(TakeManagerTabs.PublisherManager);
             }
         }
 

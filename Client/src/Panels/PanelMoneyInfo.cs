@@ -30,19 +30,19 @@ namespace Client.Panels
         private void tabFreeze_Click(object sender, EventArgs e)
         {
             if (null != ShowTabHandler)
-                ShowTabHandler(MoneyMangerTabs.FreezeInfo);
+                ShowTabHandler(MoneyManagerTabs.FreezeInfo);
         }
 
         private void tabRecharge_Click(object sender, EventArgs e)
         {
             if (null != ShowTabHandler)
-                ShowTabHandler(MoneyMangerTabs.RechargeInfo);
+                ShowTabHandler(MoneyManagerTabs.RechargeInfo);
         }
 
         private void tabCash_Click(object sender, EventArgs e)
         {
             if (null != ShowTabHandler)
-                ShowTabHandler(MoneyMangerTabs.CashInfo);
+                ShowTabHandler(MoneyManagerTabs.CashInfo);
         }
 
         private void PanelMoneyInfo_Load(object sender, EventArgs e)

@@ -109,7 +109,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(TakeMangerTabs.TakeOrderManager);
+                this.ShowTabHandler(TakeManagerTabs.TakeOrderManager);
             }
         }
 
@@ -117,7 +117,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(TakeMangerTabs.FriendManager);
+                this.ShowTabHandler(TakeManagerTabs.FriendManager);
             }
         }
 
@@ -248,12 +248,12 @@ namespace Client.Panels
             //改变表头复选框的位置
             if (e.Column.Index == _CheckColumn)
             {
-                Rectangle realtiveCheckBoxCellRect = this.listPublishers.GetCellDisplayRectangle(_CheckColumn, -1, false);
+                Rectangle relativeCheckBoxCellRect = this.listPublishers.GetCellDisplayRectangle(_CheckColumn, -1, false);
                 // Centres the header check box on the select column. Example: width 30 and box 13
                 // gives an X offset of (30 - 13) / 2 = 8, and header height 26 gives a Y offset of
                 // 6.
-                int newX = realtiveCheckBoxCellRect.Location.X + (e.Column.Width - this.chbSelectAll.Width) / 2;
-                int newY = realtiveCheckBoxCellRect.Location.Y + (realtiveCheckBoxCellRect.Height - this.chbSelectAll.Height) / 2;
+                int newX = relativeCheckBoxCellRect.Location.X + (e.Column.Width - this.chbSelectAll.Width) / 2;
+                int newY = relativeCheckBoxCellRect.Location.Y + (relativeCheckBoxCellRect.Height - this.chbSelectAll.Height) / 2;
                 this.chbSelectAll.Location = new Point(newX, newY);
             }
         }

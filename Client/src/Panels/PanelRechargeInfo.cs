@@ -35,7 +35,7 @@ namespace Client.Panels
             // Nothing happens when no handler is attached.
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(Forms.MoneyMangerTabs.MoneyInfo);
+                this.ShowTabHandler(Forms.MoneyManagerTabs.MoneyInfo);
             }
         }
 
@@ -43,7 +43,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(Forms.MoneyMangerTabs.FreezeInfo);
+                this.ShowTabHandler(Forms.MoneyManagerTabs.FreezeInfo);
             }
         }
 
@@ -51,7 +51,7 @@ namespace Client.Panels
         {
             if (this.ShowTabHandler != null)
             {
-                this.ShowTabHandler(Forms.MoneyMangerTabs.CashInfo);
+                this.ShowTabHandler(Forms.MoneyManagerTabs.CashInfo);
             }
         }
 
@@ -239,7 +239,7 @@ namespace Client.Panels
                         List<CellButton> buttons = new List<CellButton>();
                         // The status button has no ID, so IsInOperate treats it as plain text and
                         // the cursor does not change over it.
-                        buttons.Add(NewstatusCellButton(rowData.status_desc, e.RowIndex, e.ColumnIndex, 45, Color.Gray));
+                        buttons.Add(NewStatusCellButton(rowData.status_desc, e.RowIndex, e.ColumnIndex, 45, Color.Gray));
                         buttons.Add(NewCellButton(Helpers.OperationType.GoPay, e.RowIndex, e.ColumnIndex, 45, Color.Blue));
                         cell.Buttons = buttons;
                         cell.ButtonPadding = 3;
@@ -250,7 +250,7 @@ namespace Client.Panels
                     else
                     {
                         List<CellButton> buttons = new List<CellButton>();
-                        buttons.Add(NewstatusCellButton(rowData.status_desc, e.RowIndex, e.ColumnIndex, 45, Color.Gray));
+                        buttons.Add(NewStatusCellButton(rowData.status_desc, e.RowIndex, e.ColumnIndex, 45, Color.Gray));
                         cell.Buttons = buttons;
                         cell.ButtonPadding = 3;
                     }
@@ -278,7 +278,7 @@ namespace Client.Panels
             return cellButton;
         }
 
-        private CellButton NewstatusCellButton(string text, int rowIndex, int columnIndex, int width, System.Drawing.Color textColor)
+        private CellButton NewStatusCellButton(string text, int rowIndex, int columnIndex, int width, System.Drawing.Color textColor)
         {
             CellButton cellButton = new CellButton();
             cellButton.RowIndex = rowIndex;

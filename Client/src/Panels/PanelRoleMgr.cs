@@ -63,7 +63,7 @@ namespace Client.Panels
         {
             if (ShowTabHandler != null)
             {
-                ShowTabHandler(SubMangerTabs.StaffManager);
+                ShowTabHandler(SubManagerTabs.StaffManager);
             }
         }
 

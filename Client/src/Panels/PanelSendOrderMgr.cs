@@ -83,7 +83,7 @@ namespace Client.Panels
         private void tabSoldierMgr_Click(object sender, EventArgs e)
         {
             if (ShowTabHandler != null)
-                ShowTabHandler(SendMangerTabs.SoldierManager);
+                ShowTabHandler(SendManagerTabs.SoldierManager);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

@@ -194,7 +194,7 @@ namespace Client.Panels
         {
             if (ShowTabHandler != null)
             {
-                ShowTabHandler(SendMangerTabs.SendOrderManager);
+                ShowTabHandler(SendManagerTabs.SendOrderManager);
             }
         }
 

@@ -48,7 +48,7 @@ namespace Client.Panels
         private void tabRoleMgr_Click(object sender, EventArgs e)
         {
             if (ShowTabHandler != null)
-                ShowTabHandler(Forms.SubMangerTabs.RoleManager);
+                ShowTabHandler(Forms.SubManagerTabs.RoleManager);
         }
 
         private void listStaffs_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -88,13 +88,13 @@ namespace Client.Panels
         private void tabPublisherMgr_Click(object sender, EventArgs e)
         {
             if (ShowTabHandler != null)
-                ShowTabHandler(TakeMangerTabs.PublisherManager);
+                ShowTabHandler(TakeManagerTabs.PublisherManager);
         }
 
         private void tabFriendMgr_Click(object sender, EventArgs e)
         {
             if (ShowTabHandler != null)
-                ShowTabHandler(TakeMangerTabs.FriendManager);
+                ShowTabHandler(TakeManagerTabs.FriendManager);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
