@@ -571,10 +571,10 @@ namespace Client.Controls
 
             // For the game whose name is compared here, only the area and server codes are
             // required.
-            bool isNotRainbow6 = !GameName.Equals("守望先锋");
+            bool isNotOverwatch = !GameName.Equals("守望先锋");
             bool isGameAreaValid = StringHelper.IsValid(this.AreaCode);
             // For other games the area name must also be non-empty and must not contain "全区".
-            if (isGameAreaValid && isNotRainbow6) isGameAreaValid = StringHelper.IsValid(this.AreaName) && !this.AreaName.Contains("全区");
+            if (isGameAreaValid && isNotOverwatch) isGameAreaValid = StringHelper.IsValid(this.AreaName) && !this.AreaName.Contains("全区");
             if (!isGameAreaValid)
             {
                 this.GameAreas.Focus();
@@ -583,7 +583,7 @@ namespace Client.Controls
 
             bool isGameServerValid = StringHelper.IsValid(this.ServerCode);
             // Likewise, the server name must not contain "全服".
-            if (isGameServerValid && isNotRainbow6) isGameServerValid = StringHelper.IsValid(this.ServerName) && !this.ServerName.Contains("全服");
+            if (isGameServerValid && isNotOverwatch) isGameServerValid = StringHelper.IsValid(this.ServerName) && !this.ServerName.Contains("全服");
             if (!isGameServerValid)
             {
                 this.GameServers.Focus();

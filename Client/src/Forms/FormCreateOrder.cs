@@ -132,23 +132,23 @@ namespace Client.Forms
         /// <param name="selected"></param>
         protected void UpdateTab(System.Windows.Forms.Button button, bool selected)
         {
-            if (button as CcButton == null) return;
-            CcButton ctr = button as CcButton;
+            CcButton tab = button as CcButton;
+            if (tab == null) return;
 
             int borderSize = 1;
             int size = 1;
 
             if (selected)
             {
-                ctr.BorderSize = borderSize;
+                tab.BorderSize = borderSize;
                 // Selected and unselected use opposite one-pixel offsets, so a tab must alternate
                 // between states or it drifts.
-                ctr.MoveCtrl(0, size);
+                tab.MoveCtrl(0, size);
             }
             else
             {
-                ctr.BorderSize = 0;
-                ctr.MoveCtrl(0, -size);
+                tab.BorderSize = 0;
+                tab.MoveCtrl(0, -size);
             }
         }
 

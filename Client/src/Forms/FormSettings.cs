@@ -114,20 +114,20 @@ namespace Client.Forms
         /// </summary>
         protected void UpdateTab(Button button, Boolean selected)
         {
-            CcButton lsw = button as CcButton;
-            if (lsw == null)
+            CcButton tab = button as CcButton;
+            if (tab == null)
                 return;
             Int32 borderSize = 1;
             Int32 move = 1;
             if (selected)
             {
-                lsw.BorderSize = borderSize;
-                lsw.MoveCtrl(0, move);
+                tab.BorderSize = borderSize;
+                tab.MoveCtrl(0, move);
             }
             else
             {
-                lsw.BorderSize = 0;
-                lsw.MoveCtrl(0, -move);
+                tab.BorderSize = 0;
+                tab.MoveCtrl(0, -move);
             }
         }
         private void ShowTab(EnumSettingType setting)

@@ -163,17 +163,17 @@ namespace Client.Helpers
         /// <summary>
         /// 检查文件是否被占用
         /// </summary>
-        /// <param name="FileNames">文件名</param>
+        /// <param name="fileName">文件名</param>
         /// <returns>true:可以写入(未被占用);false:被占用</returns>
-        public static bool CheckFiles(string FileNames)
+        public static bool CheckFiles(string fileName)
         {
             //文件不存在
-            if (!File.Exists(FileNames))
+            if (!File.Exists(fileName))
             {
                 // A file that does not exist cannot be locked, so it counts as writable.
                 return true;
             }
-            IntPtr vHandle = _lopen(FileNames, OF_READWRITE | OF_SHARE_DENY_NONE);
+            IntPtr vHandle = _lopen(fileName, OF_READWRITE | OF_SHARE_DENY_NONE);
             //文件被占用
             if (vHandle == HFILE_ERROR)
             {

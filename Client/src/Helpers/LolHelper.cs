@@ -31,11 +31,9 @@ namespace Client.Helpers
         {
             try
             {
-                string Params = "";
-                Params = args;
                 using (System.Diagnostics.Process MyProcess = new System.Diagnostics.Process())
                 {
-                    ProcessStartInfo StartInfo = new ProcessStartInfo(filename, Params);
+                    ProcessStartInfo StartInfo = new ProcessStartInfo(filename, args);
                     MyProcess.StartInfo = StartInfo;
                     MyProcess.StartInfo.UseShellExecute = false;
                     MyProcess.Start();
@@ -91,7 +89,7 @@ namespace Client.Helpers
                 byte[] nKeyState = new byte[256];
                 GetKeyboardState(nKeyState);
                 // The low bit is the toggle state; the high bit is set while the key is held down.
-                return (nKeyState[20] & 1) == 1;
+                return (nKeyState[(int)Keys.CapsLock] & 1) == 1;
             }
         }
 
@@ -111,9 +109,9 @@ namespace Client.Helpers
                 string key = "";
                 string original = AesHelper.Decrypt(password, key);
                 //加密
-                string miwen = AesEncrypt.AesEncrypt1(original, "YOUR_AES_KEY");
-                string Exev = string.Format("{0}|http://inf.fendavia.example/@endtag@{1}|{2}|300", gamePath, account, miwen);
-                if (!StartProcess(aFile, Exev))
+                string cipherText = AesEncrypt.AesEncrypt1(original, "YOUR_AES_KEY");
+                string arguments = string.Format("{0}|http://inf.fendavia.example/@endtag@{1}|{2}|300", gamePath, account, cipherText);
+                if (!StartProcess(aFile, arguments))
                 {
                     return "启动游戏失败";
                 }
@@ -152,7 +150,7 @@ namespace Client.Helpers
                 server.WaitForConnection(); // 等待管道连接
                 server.WriteInt(length);
                 server.Write(bs, 0, length);
-                string result = server.ReadString();
+                server.ReadString();
             }
             catch (Exception)
             {

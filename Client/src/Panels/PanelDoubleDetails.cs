@@ -21,7 +21,7 @@ namespace Client.Panels
         private const int _PageSize = 10;
 
         // 申请单列表面板
-        private PanelApplyList _Panels = null;
+        private PanelApplyList _ApplyList = null;
 
         private Panel pnlApplyList;
         private ChatControl chat;
@@ -47,16 +47,16 @@ namespace Client.Panels
         // 初始化本窗体
         private void PanelDoubleDetails_Load(object sender, EventArgs e)
         {
-            _Panels = new PanelApplyList();
+            _ApplyList = new PanelApplyList();
             // A Form must have TopLevel set to false before it can be added as a child control of
             // pnlApplyList.
-            _Panels.TopLevel = false;
+            _ApplyList.TopLevel = false;
             // Both handlers are attached before the list is filled in the Shown handler, so no
             // selection event is missed.
-            _Panels.LoadMessageHandler += LoadMessages;
-            _Panels.ClearMessageHandler += ClearMessages;
-            _Panels.Show();
-            pnlApplyList.Controls.Add(_Panels);
+            _ApplyList.LoadMessageHandler += LoadMessages;
+            _ApplyList.ClearMessageHandler += ClearMessages;
+            _ApplyList.Show();
+            pnlApplyList.Controls.Add(_ApplyList);
 
             // Chat stays disabled until a request is selected and LoadMessages enables it.
             EnableControls(false);
@@ -69,7 +69,7 @@ namespace Client.Panels
             {
                 // The request list is filled only after the window is shown, and is skipped when
                 // FormDoublePlay.Instance is null.
-                _Panels.SetList(Client.Forms.FormDoublePlay.Instance.DoubleDetails);
+                _ApplyList.SetList(Client.Forms.FormDoublePlay.Instance.DoubleDetails);
             }
         }
 
@@ -88,7 +88,7 @@ namespace Client.Panels
                 return false;
             }
 
-            int applyId = _Panels.GetCurrentApplyID();
+            int applyId = _ApplyList.GetCurrentApplyID();
             if (applyId <= 0)
             {
                 return false;
@@ -126,7 +126,7 @@ namespace Client.Panels
         // 发送角色名称
         private void SendRole()
         {
-            int applyId = _Panels.GetCurrentApplyID();
+            int applyId = _ApplyList.GetCurrentApplyID();
             if (applyId <= 0)
             {
                 return;
@@ -168,21 +168,21 @@ namespace Client.Panels
                 chat.ClearMessages();
                 EnableControls(true);
 
-                int applyId = _Panels.GetCurrentApplyID();
+                int applyId = _ApplyList.GetCurrentApplyID();
                 if (applyId <= 0)
                 {
                     return;
                 }
 
-                List<ResDoubleMsg> li = LoadingHelper.Load<List<ResDoubleMsg>>(Client.Forms.FormDoublePlay.Instance, () => DoubleBLL.GetMessages(applyId), true);
-                if ((li == null) || !li.Any())
+                List<ResDoubleMsg> messages = LoadingHelper.Load<List<ResDoubleMsg>>(Client.Forms.FormDoublePlay.Instance, () => DoubleBLL.GetMessages(applyId), true);
+                if ((messages == null) || !messages.Any())
                 {
                     return;
                 }
 
                 // Messages are sorted by created_at. GetMessage runs only when AddMessages
                 // enumerates the sequence.
-                IEnumerable<ChatMessage> list = li.OrderBy(x => x.created_at).Select(x => GetMessage(x));
+                IEnumerable<ChatMessage> list = messages.OrderBy(x => x.created_at).Select(x => GetMessage(x));
                 chat.AddMessages(list, false, true);
             }
             finally

@@ -31,7 +31,7 @@ namespace Client.Panels
         /// Pseudo-group with id 0, meaning no group filter. InitGroups puts it first in every
         /// fetched list, so it stays selectable after each refresh.
         /// </summary>
-        private static readonly Group _AllGroup = new Group { group_name = "全部", id = 0 };
+        private static readonly Group _AllGroup = new Group { group_name = _AllGroupName, id = 0 };
         /// <summary>
         /// The same type value goes to every group and relation call on this panel, so all of them
         /// work on one set of groups.
@@ -279,7 +279,7 @@ namespace Client.Panels
             Color textColor;
             int width;
             List<CellButton> buttons;
-            Relation relation2;
+            Relation relation;
             switch (this.listSoldiers.Columns[e.ColumnIndex].Name)
             {
                 case "ColumnOperate":
@@ -313,12 +313,12 @@ namespace Client.Panels
 
                 case "ColumnName":
                     e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    relation2 = this.listSoldiers.GetRowData<Relation>(e.RowIndex);
-                    if (relation2 != null)
+                    relation = this.listSoldiers.GetRowData<Relation>(e.RowIndex);
+                    if (relation != null)
                     {
                         // This column has no DataPropertyName; its text is built here from
                         // nickname and remark.
-                        e.Value = StringHelper.GetValue(relation2.nickname, relation2.remark, true);
+                        e.Value = StringHelper.GetValue(relation.nickname, relation.remark, true);
                     }
                     break;
 
@@ -347,7 +347,7 @@ namespace Client.Panels
                 {
                     // The check box column must stay first and the operate column last in the
                     // column list; these handlers find them by position.
-                    if (e.ColumnIndex == 0)
+                    if (e.ColumnIndex == _CheckColumn)
                     {
                         DataGridViewCheckBoxCell cellEx = this.listSoldiers.GetCellEx<DataGridViewCheckBoxCell>(e.RowIndex, e.ColumnIndex);
                         if (cellEx == null)
@@ -357,23 +357,23 @@ namespace Client.Panels
                         // SetColumnReadOnly also locks the check box column, so the grid won't
                         // toggle it; the click flips the value here.
                         cellEx.Value = !Convert.ToBoolean(cellEx.EditedFormattedValue);
-                        int num = 0;
-                        int num2 = 0;
-                        int count = this.listSoldiers.Rows.Count;
+                        int count = 0;
+                        int countChecked = 0;
+                        int countAll = this.listSoldiers.Rows.Count;
                         // Header box is checked only when every row is checked; batch buttons need
                         // at least one. Example: 3 rows, 2 checked → header unchecked, batch
                         // enabled.
-                        for (int i = 0; i < count; i++)
+                        for (int i = 0; i < countAll; i++)
                         {
-                            num++;
-                            cellEx = (DataGridViewCheckBoxCell) this.listSoldiers.Rows[i].Cells[0];
+                            count++;
+                            cellEx = (DataGridViewCheckBoxCell) this.listSoldiers.Rows[i].Cells[_CheckColumn];
                             if (Convert.ToBoolean(cellEx.EditedFormattedValue))
                             {
-                                num2++;
+                                countChecked++;
                             }
                         }
-                        this.chbSelectAll.Checked = num2 == num;
-                        this.EnableBatchControls(num2 > 0);
+                        this.chbSelectAll.Checked = countChecked == count;
+                        this.EnableBatchControls(countChecked > 0);
                     }
                     else if (e.ColumnIndex == (this.listSoldiers.Columns.Count - 1))
                     {
@@ -418,16 +418,16 @@ namespace Client.Panels
         private void listSoldiers_CellMouseMove(object sender, DataGridViewCellMouseEventArgs e)
         {
             Point point = this.listSoldiers.PointToClient(Control.MousePosition);
-            bool flag = true;
+            bool useDefaultCursor = true;
             if (e.RowIndex < 0)
             {
             }
             else if (this.IsInOperate(e.RowIndex, e.ColumnIndex, point))
             {
                 this.listSoldiers.Cursor = Cursors.Hand;
-                flag = false;
+                useDefaultCursor = false;
             }
-            if (flag)
+            if (useDefaultCursor)
             {
                 this.listSoldiers.Cursor = Cursors.Default;
             }
@@ -435,19 +435,15 @@ namespace Client.Panels
 
         private void listSoldiers_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            Control chbSelectAll;
-            Point point;
             // chbSelectAll sits on the grid over the first header cell and is re-centred when that
             // column's width changes. Example: width 30, header 26, box 13 → offset (8, 6).
-            if (e.Column.Index == 0)
+            if (e.Column.Index == _CheckColumn)
             {
-                Rectangle cellDisplayRectangle = this.listSoldiers.GetCellDisplayRectangle(0, -1, false);
+                Rectangle cellDisplayRectangle = this.listSoldiers.GetCellDisplayRectangle(_CheckColumn, -1, false);
                 Point location = cellDisplayRectangle.Location;
-                int num = (e.Column.Width - this.chbSelectAll.Width) / 2;
-                int num2 = (cellDisplayRectangle.Height - this.chbSelectAll.Height) / 2;
-                chbSelectAll = this.chbSelectAll;
-                point = new Point(location.X + num, location.Y + num2);
-                chbSelectAll.Location = point;
+                int offsetX = (e.Column.Width - this.chbSelectAll.Width) / 2;
+                int offsetY = (cellDisplayRectangle.Height - this.chbSelectAll.Height) / 2;
+                this.chbSelectAll.Location = new Point(location.X + offsetX, location.Y + offsetY);
             }
         }
 
@@ -499,8 +495,8 @@ namespace Client.Panels
 
         private void btnAddSoldier_Click(object sender, EventArgs e)
         {
-            int num;
-            string errorMessage = this.CheckOnAddSoldier(out num);
+            int soldierId;
+            string errorMessage = this.CheckOnAddSoldier(out soldierId);
             if (errorMessage.IsValid())
             {
                 MsgBoxHelper.ShowWarning(errorMessage, this);
@@ -510,7 +506,7 @@ namespace Client.Panels
                 // errorMessage is set inside the delegate and read after Load returns, so this
                 // relies on Load running the delegate to the end first.
                 LoadingHelper.Load(FormMain.Instance, delegate {
-                    errorMessage = RelationBLL.AddSoldier(num, this._GroupId, string.Empty);
+                    errorMessage = RelationBLL.AddSoldier(soldierId, this._GroupId, string.Empty);
                     if (!errorMessage.IsValid())
                     {
                         this.LoadList(true, false);
@@ -648,16 +644,16 @@ namespace Client.Panels
         {
             // Click fires after the box's own Checked state changes, so this is the new state.
             bool selected = ((CheckBox) sender).Checked;
-            int num = 0;
+            int index = 0;
             int count = this.listSoldiers.Rows.Count;
-            while (num < count)
+            while (index < count)
             {
-                DataGridViewCell cell = this.listSoldiers.Rows[num].Cells[0];
+                DataGridViewCell cell = this.listSoldiers.Rows[index].Cells[_CheckColumn];
                 if (cell != null)
                 {
                     cell.Value = selected;
                 }
-                num++;
+                index++;
             }
             this.EnableBatchControls(selected);
         }
@@ -669,20 +665,20 @@ namespace Client.Panels
         private List<Relation> GetSelectedSoldiers()
         {
             List<Relation> list = new List<Relation>();
-            int num = 0;
+            int index = 0;
             int count = this.listSoldiers.Rows.Count;
-            while (num < count)
+            while (index < count)
             {
-                DataGridViewCheckBoxCell cellEx = this.listSoldiers.GetCellEx<DataGridViewCheckBoxCell>(num, 0);
+                DataGridViewCheckBoxCell cellEx = this.listSoldiers.GetCellEx<DataGridViewCheckBoxCell>(index, _CheckColumn);
                 if ((cellEx != null) && Convert.ToBoolean(cellEx.EditedFormattedValue))
                 {
-                    Relation rowData = this.listSoldiers.GetRowData<Relation>(num);
+                    Relation rowData = this.listSoldiers.GetRowData<Relation>(index);
                     if (rowData != null)
                     {
                         list.Add(rowData);
                     }
                 }
-                num++;
+                index++;
             }
             return list;
         }

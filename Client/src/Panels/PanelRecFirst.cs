@@ -73,9 +73,9 @@ namespace Client.Panels
                     return;
                 }
 
-                // CheckValid must run first, because fl sends the type and amount it writes into
+                // CheckValid must run first, because SendData sends the type and amount it writes into
                 // recAdd.
-                Base<RechargeInfoAdd> resModel = LoadingHelper.Load(this, fl, true);
+                Base<RechargeInfoAdd> resModel = LoadingHelper.Load(this, SendData, true);
 
                 // A status of 1 means the server refused the pre-order, so its message is shown
                 // and the panel stays on this step.
@@ -138,7 +138,7 @@ namespace Client.Panels
         /// 发送数据
         /// </summary>
         /// <returns></returns>
-        private Base<RechargeInfoAdd> fl()
+        private Base<RechargeInfoAdd> SendData()
         {
             return MoneyManagerBLL.RechargeInfoAdd(this.recAdd.type, this.recAdd.amount, this.recAdd.weapp_code);
         }

@@ -375,8 +375,8 @@ namespace Client.Panels
                 case Helpers.OperationType.GoPay:
                     // The pay page URL carries the order's charge_no and the current token as the
                     // ticket query value. Process.Start opens it in the default browser.
-                    string host = Constants.HOST + "finance/charge_confirm/" + item.charge_no + "?ticket=" + AccountHelper.GetToken();
-                    System.Diagnostics.Process.Start(host);
+                    string url = Constants.HOST + "finance/charge_confirm/" + item.charge_no + "?ticket=" + AccountHelper.GetToken();
+                    System.Diagnostics.Process.Start(url);
                     break;
             }
         }

@@ -49,7 +49,7 @@ namespace Client.Panels
         /// <summary>
         /// 窗体加载时，将按钮关联到窗体。
         /// </summary>
-        private void PanelUserAcctSafe_Load(object sender, EventArgs e)
+        private void PanelSettingsSecurity_Load(object sender, EventArgs e)
         {
             // Tabs must be linked to their sub-pages before the first tab can be selected.
             this.InitTabsAndPanels();
@@ -170,19 +170,19 @@ namespace Client.Panels
                         continue;
                     }
 
-                    Button tabX = _SettingTabs[settingType];
-                    if (tabX == null)
+                    Button button = _SettingTabs[settingType];
+                    if (button == null)
                     {
                         continue;
                     }
 
-                    ISettings iface = m_TabHelper.GetPanel<ISettings>(tabX);
-                    if (iface == null)
+                    ISettings panelSettings = m_TabHelper.GetPanel<ISettings>(button);
+                    if (panelSettings == null)
                     {
                         continue;
                     }
 
-                    string error = iface.SaveSettings();
+                    string error = panelSettings.SaveSettings();
                     // Only a result that passes IsValid counts as an error. Anything else means
                     // that sub-page saved and the loop moves on.
                     if (error.IsValid())
@@ -541,7 +541,7 @@ namespace Client.Panels
             this.Margin = new Padding(2);
             this.Name = "PanelSettingsSecurity";
             this.Text = "安全设置";
-            this.Load += new EventHandler(this.PanelUserAcctSafe_Load);
+            this.Load += new EventHandler(this.PanelSettingsSecurity_Load);
             this.Shown += new EventHandler(this.PanelSettingsSecurity_Shown);
             this.pnlBorder.ResumeLayout(false);
             this.ResumeLayout(false);

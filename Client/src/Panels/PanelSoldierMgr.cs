@@ -207,11 +207,11 @@ namespace Client.Panels
         /// </summary>
         private void cbGroups_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            var se = cbGroups.SelectedItem as Group;
-            if (se != null)
+            var selectedItem = cbGroups.SelectedItem as Group;
+            if (selectedItem != null)
             {
-                _GroupId = se.id;
-                _GroupName = se.group_name;
+                _GroupId = selectedItem.id;
+                _GroupName = selectedItem.group_name;
                 EnableControls();
             }
         }
@@ -370,7 +370,7 @@ namespace Client.Panels
                 }
                 else
                 {
-                    if (e.ColumnIndex == 0)
+                    if (e.ColumnIndex == _CheckColumn)
                     {
                         //复选框列
                         var cell = listSoldiers.GetCellEx<DataGridViewCheckBoxCell>(e.RowIndex, e.ColumnIndex);
@@ -452,7 +452,7 @@ namespace Client.Panels
             if (e.Column.Index == _CheckColumn)
             {
                 // Row −1 is the header row, so this is the header cell of the check column.
-                var rect = listSoldiers.GetCellDisplayRectangle(0, -1, false);
+                var rect = listSoldiers.GetCellDisplayRectangle(_CheckColumn, -1, false);
                 // Centres the select-all box in the header cell of column 0, using integer
                 // division. Example: header cell at X 0, column 30 wide, box 13 wide gives X = (30
                 // − 13) / 2 = 8; a header 26 high gives Y = (26 − 13) / 2 = 6.

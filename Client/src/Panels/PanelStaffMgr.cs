@@ -137,13 +137,13 @@ namespace Client.Panels
                     if (staff == null)
                         return;
                     // If buttons overlap, the first one in list order wins.
-                    CellButton mCell = cell.Buttons.FirstOrDefault(x => x.HitTest(e.RowIndex, e.ColumnIndex, point));
-                    if (mCell == null)
+                    CellButton button = cell.Buttons.FirstOrDefault(x => x.HitTest(e.RowIndex, e.ColumnIndex, point));
+                    if (button == null)
                         return;
 
                     // ID was set from the OperationType in NewCellButton, so the cast is its
                     // inverse.
-                    OperateStaff(staff, (Helpers.OperationType)mCell.ID);
+                    OperateStaff(staff, (Helpers.OperationType)button.ID);
                     #endregion
                 }
             }
