@@ -159,13 +159,13 @@ namespace Client
         private void FormMain_MouseMove(object sender, MouseEventArgs e)
         {
             //重置窗体调整大小的鼠标方向
-            int topOffset = (_IsMouseDown && ((int)_MouseDirection & (int)MouseDirection.Top) != 0) ?
+            int topOffset = (_IsMouseDown && (_MouseDirection & MouseDirection.Top) != 0) ?
                 _MouseDownOffset : _MouseUpOffset;
-            int leftOffset = (_IsMouseDown && ((int)_MouseDirection & (int)MouseDirection.Left) != 0) ?
+            int leftOffset = (_IsMouseDown && (_MouseDirection & MouseDirection.Left) != 0) ?
                 _MouseDownOffset : _MouseUpOffset;
-            int rightOffset = (_IsMouseDown && ((int)_MouseDirection & (int)MouseDirection.Right) != 0) ?
+            int rightOffset = (_IsMouseDown && (_MouseDirection & MouseDirection.Right) != 0) ?
                 _MouseDownOffset : _MouseUpOffset;
-            int bottomOffset = (_IsMouseDown && ((int)_MouseDirection & (int)MouseDirection.Bottom) != 0) ?
+            int bottomOffset = (_IsMouseDown && (_MouseDirection & MouseDirection.Bottom) != 0) ?
                 _MouseDownOffset : _MouseUpOffset;
 
             // The negative lower bound accepts cursor positions just outside the window.
@@ -686,10 +686,10 @@ namespace Client
             {
                 return;
             }
-            bool onTop = ((int)_MouseDirection & (int)MouseDirection.Top) != 0;
-            bool onLeft = ((int)_MouseDirection & (int)MouseDirection.Left) != 0;
-            bool onRight = ((int)_MouseDirection & (int)MouseDirection.Right) != 0;
-            bool onBottom = ((int)_MouseDirection & (int)MouseDirection.Bottom) != 0;
+            bool onTop = (_MouseDirection & MouseDirection.Top) != 0;
+            bool onLeft = (_MouseDirection & MouseDirection.Left) != 0;
+            bool onRight = (_MouseDirection & MouseDirection.Right) != 0;
+            bool onBottom = (_MouseDirection & MouseDirection.Bottom) != 0;
             int left = this.Left;
             int top = this.Top;
             int width = this.Width;

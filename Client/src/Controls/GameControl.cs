@@ -253,7 +253,7 @@ namespace Client.Controls
 
             // LoadGameAreas ends by calling ChangeGameArea, which loads the servers, so one call
             // refreshes both lower lists.
-            GameArea area = LoadGameAreas(GameID, selectedAreaName, selectedServerName);
+            LoadGameAreas(GameID, selectedAreaName, selectedServerName);
 
             return true;
         }
@@ -370,7 +370,7 @@ namespace Client.Controls
 
             // Reads AreaCode after it is assigned, so a null area asks for the servers of an empty
             // code.
-            GameServer server = LoadGameServers(gameID, this.AreaCode, selectedServerName);
+            LoadGameServers(gameID, this.AreaCode, selectedServerName);
 
             return true;
         }

@@ -31,9 +31,9 @@ namespace Client.Forms
         /// </summary>
         private void txtPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Backspace (char 8) stays allowed for editing. Every other non-digit is dropped, so
+            // Backspace stays allowed for editing. Every other non-digit is dropped, so
             // the amount is a whole number with no sign or decimal point.
-            if (e.KeyChar != (char)8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 if (!Char.IsDigit(e.KeyChar))
                 {

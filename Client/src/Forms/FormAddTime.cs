@@ -27,7 +27,7 @@ namespace Client.Forms
         /// </summary>
         private void txtHour_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != (char)8 && !Char.IsDigit(e.KeyChar))
+            if (e.KeyChar != (char)Keys.Back && !Char.IsDigit(e.KeyChar))
             {
                 e.Handled = true;
             }

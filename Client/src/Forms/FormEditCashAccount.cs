@@ -83,7 +83,7 @@ namespace Client.Forms
                     // Only the account number and holder name are sent. The confirmation boxes
                     // serve only to compare the two entries.
                     ComboxItem<string> item = (ComboxItem<string>)cmbCashType.SelectedItem;
-                    bankInfo.bank_type = item.Value.ToString();
+                    bankInfo.bank_type = item.Value;
                     bankInfo.bank_account = txtAccount.Text;
                     bankInfo.bank_true_name = txtTrueName.Text;
                     // The call returns an error text. An invalid or empty string means success.

@@ -116,7 +116,7 @@ namespace Client.Forms
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && (this.components != null))
 			{
 				this.components.Dispose();
 			}

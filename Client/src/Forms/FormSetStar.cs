@@ -73,10 +73,9 @@ namespace Client.Forms
 		{
 			if (StringHelper.IsValid(this._StarType))
 			{
-				string str = string.Empty;
 				// A publisher rates the worker (SetSoldierStar). Otherwise the worker rates the
 				// publisher.
-				str = (this._IsPublisher ? LoadingHelper.Load<string>(this, () => OrderBLL.SetSoldierStar(this._OrderNo, this._StarType, this.txtContent.Text), true) : LoadingHelper.Load<string>(this, () => OrderBLL.SetPublisherStar(this._OrderNo, this._StarType, this.txtContent.Text), true));
+				string str = this._IsPublisher ? LoadingHelper.Load<string>(this, () => OrderBLL.SetSoldierStar(this._OrderNo, this._StarType, this.txtContent.Text), true) : LoadingHelper.Load<string>(this, () => OrderBLL.SetPublisherStar(this._OrderNo, this._StarType, this.txtContent.Text), true);
 				// A non-empty result is shown as an error and the dialog stays open for another
 				// try. An empty result counts as success.
 				if (StringHelper.IsValid(str))
@@ -106,7 +105,7 @@ namespace Client.Forms
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && (this.components != null))
 			{
 				this.components.Dispose();
 			}

@@ -75,8 +75,8 @@ namespace Client.Helpers
                     // A missing value converts to 0, so nothing is written. Windows FIPS mode
                     // makes the managed .NET MD5 classes throw, which is why a non-zero flag is
                     // reset.
-                    object value = Convert.ToInt32(reg.GetValue("Enabled"));
-                    if (Convert.ToInt32(value) != 0)
+                    int value = Convert.ToInt32(reg.GetValue("Enabled"));
+                    if (value != 0)
                     {
                         reg.SetValue("Enabled", 0, Microsoft.Win32.RegistryValueKind.DWord);
                     }

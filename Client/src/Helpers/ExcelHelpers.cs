@@ -76,7 +76,7 @@ namespace Client.Helpers
             headstyle.SetFont(font);
             headstyle.Alignment = HorizontalAlignment.Center;
             headstyle.FillPattern = FillPattern.SolidForeground;
-            headstyle.FillForegroundColor = 22;
+            headstyle.FillForegroundColor = IndexedColors.Grey25Percent.Index;
 
             excelRow = sheet.CreateRow(0);
             excelRow.CreateCell(0).SetCellValue(title);
@@ -154,7 +154,7 @@ namespace Client.Helpers
         {
             ICellStyle style = workbook.CreateCellStyle();
             style.FillPattern = FillPattern.SolidForeground;
-            style.FillForegroundColor = 22;
+            style.FillForegroundColor = IndexedColors.Grey25Percent.Index;
             return style;
         }
 

@@ -44,7 +44,7 @@ namespace Client.Panels
         private void Number_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Amounts take digits and one decimal point; backspace stays allowed.
-            if (e.KeyChar != (char)8 && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
+            if (e.KeyChar != (char)Keys.Back && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
                 e.Handled = true;
         }
 
