@@ -72,8 +72,8 @@ namespace Client.Tests
             Session.As(Session.Player, Session.PlayerPwd);
             var ini = Path.Combine(Application.StartupPath, "app.ini");
             // The game's and the TGP client's own keys, as their installers leave them: the paths are written there too.
-            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\zenlatia\LOL").Close();
-            Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"zenlatia\TGP").Close();
+            Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\WOW6432Node\Tencent\LOL").Close();
+            Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"Tencent\TGP").Close();
             try
             {
                 using (var form = Ui.Show(new FormSettings("设置")))
@@ -93,7 +93,7 @@ namespace Client.Tests
                 Assert.Equal(1, settings.ActionWhenStartGame);
                 Assert.Equal("/games/lol/Client.exe", settings.LolGamePath);
                 Assert.Equal("/games/lol/Client.exe", AppHelper.ReadLOLSetupPath());
-                using (var tgp = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"zenlatia\TGP"))
+                using (var tgp = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Tencent\TGP"))
                     Assert.Equal("/games/tgp/tgp.exe", tgp.GetValue("setup"));
 
                 using (var form = Ui.Show(new FormSettings(EnumSettingType.Game)))
@@ -102,8 +102,8 @@ namespace Client.Tests
             finally
             {
                 File.Delete(ini);
-                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\WOW6432Node\zenlatia", false);
-                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree("zenlatia", false);
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\WOW6432Node\Tencent", false);
+                Microsoft.Win32.Registry.ClassesRoot.DeleteSubKeyTree("Tencent", false);
             }
         }
 

@@ -157,7 +157,7 @@ namespace Client.Helpers
             {
                 // Reads the 32-bit registry view on 64-bit Windows. A missing key or value, or any
                 // error, gives an empty string.
-                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\zenlatia\LOL");
+                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\Tencent\LOL");
                 if (reg == null) return string.Empty;
                 object val = reg.GetValue("setup");
                 if (val == null) return string.Empty;
@@ -184,7 +184,7 @@ namespace Client.Helpers
             try
             {
                 // The key ReadLOLSetupPath reads.
-                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\zenlatia\LOL", true);
+                reg = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\WOW6432Node\Tencent\LOL", true);
                 if (reg == null)
                 {
                     return;
@@ -210,7 +210,7 @@ namespace Client.Helpers
             Microsoft.Win32.RegistryKey reg = null;
             try
             {
-                reg = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"zenlatia\TGP", true);
+                reg = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Tencent\TGP", true);
                 if (reg == null)
                 {
                     return;
