@@ -44,7 +44,7 @@ namespace BridaLio.BLL
         /// <returns></returns>
         public static List<ResDoubleDetail> GetDoulbeDetail(string orderNo)
         {
-            var result = DoubleAPI.GetDoulbeDetail(AccountHelper.GetToken(), orderNo);
+            var result = DoubleAPI.GetDoubleDetail(AccountHelper.GetToken(), orderNo);
             if (result != null && result.data != null)
             {
                 return result.data;

@@ -94,7 +94,7 @@ namespace BridaLio.BLL
         /// <returns></returns>
         public static string AprovelRepeal(string orderNo, string payPwd)
         {
-            var r = OrderAPI.AprovelRepeal(AccountHelper.GetToken(), orderNo, payPwd);
+            var r = OrderAPI.ApproveRepeal(AccountHelper.GetToken(), orderNo, payPwd);
             return AccountBLL.PackageResult(r);
         }
         #endregion
@@ -202,7 +202,7 @@ namespace BridaLio.BLL
         /// <returns></returns>
         public static string UnockOrder(string orderNo, string reason)
         {
-            var r = OrderAPI.UnockOrder(AccountHelper.GetToken(), orderNo, reason);
+            var r = OrderAPI.UnlockOrder(AccountHelper.GetToken(), orderNo, reason);
             return AccountBLL.PackageResult(r);
         }
         #endregion

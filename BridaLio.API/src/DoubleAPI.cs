@@ -38,7 +38,7 @@ namespace BridaLio.API
         /// 双排详情（收到的申请）
         /// </summary>
         /// <param name="orderNo">订单号</param>
-        public static Base<List<ResDoubleDetail>> GetDoulbeDetail(string token, string orderNo)
+        public static Base<List<ResDoubleDetail>> GetDoubleDetail(string token, string orderNo)
         {
             var data = new SortedDictionary<string, string>();
             data.Add("order_no", orderNo);

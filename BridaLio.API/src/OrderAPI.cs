@@ -21,14 +21,14 @@ namespace BridaLio.API
         /// <param name="serverCode">区服code</param>
         /// <param name="title">标题关键词</param>
         /// <param name="typeID">订单类型ID</param>
-        /// <param name="minPirce">最小单价</param>
+        /// <param name="minPrice">最小单价</param>
         /// <param name="maxPrice">最大单价</param>
         /// <param name="danStart">最小段位</param>
         /// <param name="danEnd">最大段位</param>
         /// <param name="pageIndex">页码</param>
         /// <param name="pageSize">每页数量</param>
         /// <param name="orderBy">排序</param>
-        public static Base<ResHallTakeOrder> QueryOrderForTakeHall(string token, string chanType, int gameID, string serverCode, string title, string typeID, int minPirce, int maxPrice, string danStart, string danEnd, int pageIndex, int pageSize, string orderBy)
+        public static Base<ResHallTakeOrder> QueryOrderForTakeHall(string token, string chanType, int gameID, string serverCode, string title, string typeID, int minPrice, int maxPrice, string danStart, string danEnd, int pageIndex, int pageSize, string orderBy)
         {
             var data = new SortedDictionary<string, string>();
             data.Add("page", pageIndex.ToString());
@@ -36,7 +36,7 @@ namespace BridaLio.API
             data.Add("server_code", serverCode);
             data.Add("type_id", typeID);
             data.Add("kw", title);
-            data.Add("price_start", minPirce.ToString());
+            data.Add("price_start", minPrice.ToString());
             data.Add("price_end", maxPrice.ToString());
             data.Add("game_id", gameID.ToString());
             data.Add("dan_start", danStart);
@@ -379,7 +379,7 @@ namespace BridaLio.API
         /// </summary>
         /// <param name="orderNo">订单编号</param>
         /// <returns></returns>
-        public static Base<object> AprovelRepeal(string token, string orderNo, string payPwd)
+        public static Base<object> ApproveRepeal(string token, string orderNo, string payPwd)
         {
             var data = new SortedDictionary<string, string>();
             data.Add("order_no", orderNo);
@@ -566,7 +566,7 @@ namespace BridaLio.API
         /// </summary>
         /// <param name="orderNo">订单编码</param>
         /// <param name="reason">备注</param>
-        public static Base<object> UnockOrder(string token, string orderNo,string reason)
+        public static Base<object> UnlockOrder(string token, string orderNo,string reason)
         {
             var data = new SortedDictionary<string, string>();
             data.Add("order_no", orderNo);
