@@ -7,8 +7,7 @@ namespace BridaLio.BLL
 {
     /// <summary>
     /// Duo-play hall, invitations and messaging. Methods other than the queries return an empty
-    /// string on success. Unlike the other classes, these methods do not check for a null reply, so
-    /// a missing response throws.
+    /// string on success.
     /// </summary>
     public class DoubleBLL
     {
@@ -42,7 +41,7 @@ namespace BridaLio.BLL
         /// </summary>
         /// <param name="orderNo"></param>
         /// <returns></returns>
-        public static List<ResDoubleDetail> GetDoulbeDetail(string orderNo)
+        public static List<ResDoubleDetail> GetDoubleDetail(string orderNo)
         {
             var result = DoubleAPI.GetDoubleDetail(AccountHelper.GetToken(), orderNo);
             if (result != null && result.data != null)

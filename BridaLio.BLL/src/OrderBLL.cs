@@ -92,7 +92,7 @@ namespace BridaLio.BLL
         /// <param name="orderNo"></param>
         /// <param name="payPwd"></param>
         /// <returns></returns>
-        public static string AprovelRepeal(string orderNo, string payPwd)
+        public static string ApproveRepeal(string orderNo, string payPwd)
         {
             var r = OrderAPI.ApproveRepeal(AccountHelper.GetToken(), orderNo, payPwd);
             return AccountBLL.PackageResult(r);
@@ -200,7 +200,7 @@ namespace BridaLio.BLL
         /// <param name="orderNo"></param>
         /// <param name="reason"></param>
         /// <returns></returns>
-        public static string UnockOrder(string orderNo, string reason)
+        public static string UnlockOrder(string orderNo, string reason)
         {
             var r = OrderAPI.UnlockOrder(AccountHelper.GetToken(), orderNo, reason);
             return AccountBLL.PackageResult(r);

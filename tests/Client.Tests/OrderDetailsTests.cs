@@ -291,7 +291,7 @@ namespace Client.Tests
                 Ui.Click(Ui.Find<Client.Controls.DoubleControl>(details));
                 Assert.True((bool)Ui.Call(details, "SendMessage", "几点开始？"));
                 Assert.Equal(new[] { "角色名称发送成功。" }, Ui.AnswerMessageBoxes(() => Ui.Call(details, "SendRole")));
-                var apply = DoubleBLL.GetDoulbeDetail(inviter).Single();
+                var apply = DoubleBLL.GetDoubleDetail(inviter).Single();
                 Assert.Equal(new[] { "几点开始？", "我的游戏角色：提莫" }, DoubleBLL.GetMessages(apply.id).Select(x => x.content).Take(2));
 
                 // 拉黑 on the applicant's card blacklists that player.

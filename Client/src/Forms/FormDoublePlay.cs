@@ -268,7 +268,7 @@ namespace Client.Forms
                     // Fetches the first page of 30 hall entries. An exception is shown, and either
                     // property may stay null, so the checks below must allow for that.
                     this.DoubleHall = DoubleBLL.GetDoubleList(this.OrderNo, false, string.Empty, string.Empty, string.Empty, 1, 30);
-                    this.DoubleDetails = DoubleBLL.GetDoulbeDetail(this.OrderNo);
+                    this.DoubleDetails = DoubleBLL.GetDoubleDetail(this.OrderNo);
                 }
                 catch (Exception ex)
                 {

@@ -619,7 +619,7 @@ namespace Client.Forms
                     if (MsgBoxHelper.ShowPrompt("您确定要同意撤销吗？", this))
                     {
                         string payPwd = PayPwdHelper.GetPayPassword(null);
-                        errMsg = LoadingHelper.Load(this, () => OrderBLL.AprovelRepeal(OrderNo, payPwd), true);
+                        errMsg = LoadingHelper.Load(this, () => OrderBLL.ApproveRepeal(OrderNo, payPwd), true);
                         needRefresh = isSuccess = !StringHelper.IsValid(errMsg);
                     }
                     break;
@@ -688,7 +688,7 @@ namespace Client.Forms
                     FormInputReason unlockOrderInput = new FormInputReason(OrderNo, "解锁订单");
                     if (DialogResult.OK == unlockOrderInput.ShowDialog(this))
                     {
-                        errMsg = LoadingHelper.Load(this, () => OrderBLL.UnockOrder(OrderNo, unlockOrderInput.Reason), true);
+                        errMsg = LoadingHelper.Load(this, () => OrderBLL.UnlockOrder(OrderNo, unlockOrderInput.Reason), true);
                         needRefresh = isSuccess = !StringHelper.IsValid(errMsg);
                     }
                     break;
