@@ -54,9 +54,9 @@ namespace Client.Tests
         public void AesDecrypt_ReversesAesEncryptAndRefusesAnEmptyKey()
         {
             var key = "0123456789abcdef";
-            Assert.Equal("game-pass", AesHelper.Decrypt(AesEncrypt.AesEncrypt1("game-pass", key), key));
+            Assert.Equal("game-pass", AesHelper.Decrypt(AesEncrypt.Encrypt("game-pass", key), key));
             // LolHelper passes an empty key: starting a game reports the key error.
-            Assert.ThrowsAny<CryptographicException>(() => AesHelper.Decrypt(AesEncrypt.AesEncrypt1("game-pass", key), ""));
+            Assert.ThrowsAny<CryptographicException>(() => AesHelper.Decrypt(AesEncrypt.Encrypt("game-pass", key), ""));
         }
     }
 }

@@ -109,7 +109,7 @@ namespace Client.Helpers
                 string key = "";
                 string original = AesHelper.Decrypt(password, key);
                 //加密
-                string cipherText = AesEncrypt.AesEncrypt1(original, "YOUR_AES_KEY");
+                string cipherText = AesEncrypt.Encrypt(original, "YOUR_AES_KEY");
                 string arguments = string.Format("{0}|http://inf.fendavia.example/@endtag@{1}|{2}|300", gamePath, account, cipherText);
                 if (!StartProcess(aFile, arguments))
                 {

@@ -5,7 +5,7 @@ using System.Text;
 namespace BridaLio.Tools
 {
     /// <summary>
-    /// AES解密，与 AesEncrypt.AesEncrypt1 相对（ECB、PKCS7、UTF-8密钥、Base64密文）
+    /// AES解密，与 AesEncrypt.Encrypt 相对（ECB、PKCS7、UTF-8密钥、Base64密文）
     /// </summary>
     public static class AesHelper
     {

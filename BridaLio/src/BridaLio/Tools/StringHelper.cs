@@ -188,7 +188,7 @@ namespace BridaLio.Tools
         /// <param name="str"></param>
         /// <param name="defaultValue"></param>
         /// <returns></returns>
-        public static double ToDouble(this string str, double defaultValue = 0.0f)
+        public static double ToDouble(this string str, double defaultValue = 0.0)
         {
             return str.TryDouble() ?? defaultValue;
         }
@@ -334,8 +334,7 @@ namespace BridaLio.Tools
         /// <returns></returns>
         public static string GenRandomPassword()
         {
-            string Str = GenGuid();
-            return Str.Substring(0, 6);
+            return GenGuid().Substring(0, 6);
         }
 
         public static string ModifyPhoneNo(string phoneNo)
@@ -345,7 +344,7 @@ namespace BridaLio.Tools
 
         public static string ToGB2312(string str)
         {
-            string returnstr = "";
+            string result = "";
             System.Text.RegularExpressions.MatchCollection matches = System.Text.RegularExpressions.Regex.Matches(str, @"\\u([\w]{2})([\w]{2})",
                                                                       System.Text.RegularExpressions.RegexOptions.Compiled | System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
@@ -354,13 +353,13 @@ namespace BridaLio.Tools
             int last = 0;
             foreach (System.Text.RegularExpressions.Match m in matches)
             {
-                returnstr += str.Substring(last, m.Index - last);
+                result += str.Substring(last, m.Index - last);
                 last = m.Index + m.Length;
                 bts[0] = (byte)int.Parse(m.Groups[2].Value, System.Globalization.NumberStyles.HexNumber);
                 bts[1] = (byte)int.Parse(m.Groups[1].Value, System.Globalization.NumberStyles.HexNumber);
-                returnstr += System.Text.Encoding.Unicode.GetString(bts);
+                result += System.Text.Encoding.Unicode.GetString(bts);
             }
-            return returnstr + str.Substring(last);
+            return result + str.Substring(last);
         }
 
         public static string ToBase64String(this string str)

@@ -6,7 +6,7 @@ namespace Client.Helpers
 {
     public class AesEncrypt
     {
-        public static string AesEncrypt1(string str, string key)
+        public static string Encrypt(string str, string key)
         {
             if (string.IsNullOrEmpty(str)) return null;
             var toEncryptArray = Encoding.UTF8.GetBytes(str);
