@@ -30,7 +30,7 @@ start_server() {
 }
 
 case "${1:-}" in
-    update) run 005_updateTest/bin/Debug/updateTest.exe ;;
+    update) run updateTest/bin/Debug/updateTest.exe ;;
     *)
         start_server
         run Client/bin/Debug/Client.exe ;;
