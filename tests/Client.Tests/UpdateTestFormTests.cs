@@ -25,7 +25,7 @@ namespace Client.Tests
                 using (var form = new updateTest.FormMain())
                 {
                     form.Show();
-                    Field<TextBox>(form, "txtWebUrl").Text = folder;
+                    Field<TextBox>(form, "txtRoot").Text = folder;
                     Field<Button>(form, "btnCreate").PerformClick();
 
                     var xml = File.ReadAllText("Update.xml");
@@ -56,7 +56,7 @@ namespace Client.Tests
                 using (var form = new updateTest.FormMain())
                 {
                     form.Show();
-                    Field<TextBox>(form, "txtWebUrl").Text = folder;
+                    Field<TextBox>(form, "txtRoot").Text = folder;
                     Ui.Answer(() => Field<Button>(form, "btnNoNeed").PerformClick(), dialog => Ui.FileDialog(dialog, Path.Combine(folder, "debug.log"), "Open"));
                     Assert.Equal("debug.log", Field<TextBox>(form, "txtNoNeed").Text);
                     Field<Button>(form, "btnCreate").PerformClick();
@@ -82,7 +82,7 @@ namespace Client.Tests
                 using (var form = new updateTest.FormMain())
                 {
                     form.Show();
-                    Field<TextBox>(form, "txtWebUrl").Text = folder;
+                    Field<TextBox>(form, "txtRoot").Text = folder;
                     var messages = Ui.AnswerMessageBoxes(() => Field<Button>(form, "btnCreate").PerformClick());
                     Assert.Equal(new[] { "请选择本程序所在文件夹内的文件夹。" }, messages);
                     Assert.False(File.Exists("Update.xml"));

@@ -2,10 +2,10 @@ namespace updateTest
 {
     partial class FormMain
     {
-        private System.Windows.Forms.TextBox txtWebUrl;
+        private System.Windows.Forms.TextBox txtRoot;
         private System.Windows.Forms.RichTextBox rtbXml;
         private System.Windows.Forms.Button btnCreate;
-        private System.Windows.Forms.Button btnScURL;
+        private System.Windows.Forms.Button btnSelectRoot;
         private System.Windows.Forms.TextBox txtNoNeed;
         private System.Windows.Forms.Button btnNoNeed;
         private System.Windows.Forms.Label label1;
@@ -36,23 +36,23 @@ namespace updateTest
         /// </summary>
         private void InitializeComponent()
         {
-            this.txtWebUrl = new System.Windows.Forms.TextBox();
+            this.txtRoot = new System.Windows.Forms.TextBox();
             this.rtbXml = new System.Windows.Forms.RichTextBox();
             this.btnCreate = new System.Windows.Forms.Button();
-            this.btnScURL = new System.Windows.Forms.Button();
+            this.btnSelectRoot = new System.Windows.Forms.Button();
             this.txtNoNeed = new System.Windows.Forms.TextBox();
             this.btnNoNeed = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // txtWebUrl
+            // txtRoot
             // 
-            this.txtWebUrl.ForeColor = System.Drawing.Color.Gray;
-            this.txtWebUrl.Location = new System.Drawing.Point(20, 12);
-            this.txtWebUrl.Name = "txtWebUrl";
-            this.txtWebUrl.Size = new System.Drawing.Size(300, 21);
-            this.txtWebUrl.TabIndex = 1;
-            this.txtWebUrl.Enter += new System.EventHandler(this.txtWebUrl_Enter);
+            this.txtRoot.ForeColor = System.Drawing.Color.Gray;
+            this.txtRoot.Location = new System.Drawing.Point(20, 12);
+            this.txtRoot.Name = "txtRoot";
+            this.txtRoot.Size = new System.Drawing.Size(300, 21);
+            this.txtRoot.TabIndex = 1;
+            this.txtRoot.Enter += new System.EventHandler(this.txtRoot_Enter);
             // 
             // rtbXml
             // 
@@ -72,15 +72,15 @@ namespace updateTest
             this.btnCreate.UseVisualStyleBackColor = true;
             this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click);
             // 
-            // btnScURL
+            // btnSelectRoot
             // 
-            this.btnScURL.Location = new System.Drawing.Point(326, 10);
-            this.btnScURL.Name = "btnScURL";
-            this.btnScURL.Size = new System.Drawing.Size(92, 23);
-            this.btnScURL.TabIndex = 10;
-            this.btnScURL.Text = "请选择根目录";
-            this.btnScURL.UseVisualStyleBackColor = true;
-            this.btnScURL.Click += new System.EventHandler(this.btnScURL_Click);
+            this.btnSelectRoot.Location = new System.Drawing.Point(326, 10);
+            this.btnSelectRoot.Name = "btnSelectRoot";
+            this.btnSelectRoot.Size = new System.Drawing.Size(92, 23);
+            this.btnSelectRoot.TabIndex = 10;
+            this.btnSelectRoot.Text = "请选择根目录";
+            this.btnSelectRoot.UseVisualStyleBackColor = true;
+            this.btnSelectRoot.Click += new System.EventHandler(this.btnSelectRoot_Click);
             // 
             // txtNoNeed
             // 
@@ -117,10 +117,10 @@ namespace updateTest
             this.Controls.Add(this.label1);
             this.Controls.Add(this.btnNoNeed);
             this.Controls.Add(this.txtNoNeed);
-            this.Controls.Add(this.btnScURL);
+            this.Controls.Add(this.btnSelectRoot);
             this.Controls.Add(this.btnCreate);
             this.Controls.Add(this.rtbXml);
-            this.Controls.Add(this.txtWebUrl);
+            this.Controls.Add(this.txtRoot);
             this.Name = "FormMain";
             this.Text = "FormMain";
             this.ResumeLayout(false);

@@ -42,10 +42,10 @@ namespace updateTest
             root.SetAttribute("Date", DateTime.Now.ToString("yyyyMMdd"));
 
             //创建节点和数据
-            DirectoryInfo updateFiles = new DirectoryInfo(txtWebUrl.Text);
+            DirectoryInfo updateFiles = new DirectoryInfo(txtRoot.Text);
 
             // All File nodes go flat under root, whatever the folder depth.
-            PopuAllDirectory(doc, root, updateFiles);
+            PopulateAllDirectory(doc, root, updateFiles);
 
             //然后保存xml文档,保存到当前目录
             doc.Save(serverXmlName);
@@ -57,11 +57,11 @@ namespace updateTest
         /// </summary>
         /// <param name="doc"></param>
         /// <param name="root"></param>
-        /// <param name="dicInfo"></param>
-        private void PopuAllDirectory(XmlDocument doc, XmlElement root, DirectoryInfo dicInfo)
+        /// <param name="directory"></param>
+        private void PopulateAllDirectory(XmlDocument doc, XmlElement root, DirectoryInfo directory)
         {
             //遍历所有文件
-            FileInfo[] files = dicInfo.GetFiles();
+            FileInfo[] files = directory.GetFiles();
             foreach (FileInfo f in files)
             {
                 // Name checks are case-sensitive and apply in every subfolder, not just the top
@@ -70,7 +70,7 @@ namespace updateTest
                 {
                     // Example: "C:\Rel\sub" becomes "C:/Rel/sub/"; the leading slashes of a UNC
                     // path are dropped.
-                    string strDir = dicInfo.FullName.Replace("\\", "/");
+                    string strDir = directory.FullName.Replace("\\", "/");
                     string myPath = string.Empty;
                     if (strDir != string.Empty)
                     {
@@ -78,7 +78,7 @@ namespace updateTest
                     }
 
                     //每个文件的节点
-                    XmlElement xe1 = doc.CreateElement("File");
+                    XmlElement fileNode = doc.CreateElement("File");
                     //给每个文件添加数据
                     XmlElement name = doc.CreateElement("name");
                     name.InnerText = f.Name;
@@ -87,48 +87,45 @@ namespace updateTest
                     XmlElement version = doc.CreateElement("version");
                     // FileVersion is null for files without a version resource.
                     version.InnerText = FileVersionInfo.GetVersionInfo(f.FullName).FileVersion;
-                    XmlElement uri = doc.CreateElement("path");
-                    uri.InnerText = myPath + f.Name;
+                    XmlElement path = doc.CreateElement("path");
+                    path.InnerText = myPath + f.Name;
 
-                    XmlElement relativeUri = doc.CreateElement("uri");
-                    var path1 = Environment.CurrentDirectory;
-                    var path2 = Directory.GetCurrentDirectory();
-                    var path3 = Application.StartupPath;
+                    XmlElement uri = doc.CreateElement("uri");
                     // The scanned folder lies under the startup folder, as btnCreate_Click checks: with
                     // StartupPath "C:\App" (or "/app"), "C:/App/bin/a.dll" (or "app/bin/a.dll") yields
                     // "bin/a.dll". The startup folder is measured as the path above is written,
                     // without a leading slash.
-                    relativeUri.InnerText = (uri.InnerText).Substring(path3.Replace("\\", "/").TrimStart('/').Length + 1);
+                    uri.InnerText = path.InnerText.Substring(Application.StartupPath.Replace("\\", "/").TrimStart('/').Length + 1);
 
                     XmlElement updatetime = doc.CreateElement("lastupdatetime");
                     // Uses the current culture's format, so the text differs between machines.
                     updatetime.InnerText = f.LastWriteTime.ToString();
 
                     //添加到file节点中
-                    xe1.AppendChild(name);
-                    xe1.AppendChild(size);
-                    xe1.AppendChild(relativeUri);
-                    xe1.AppendChild(updatetime);
-                    xe1.AppendChild(version);
+                    fileNode.AppendChild(name);
+                    fileNode.AppendChild(size);
+                    fileNode.AppendChild(uri);
+                    fileNode.AppendChild(updatetime);
+                    fileNode.AppendChild(version);
 
                     //添加到父节点root中
-                    root.AppendChild(xe1);
+                    root.AppendChild(fileNode);
                 }
             }
             //遍历所有子目录
-            DirectoryInfo[] dirs = dicInfo.GetDirectories();
+            DirectoryInfo[] dirs = directory.GetDirectories();
             // Subfolders come after this folder's own files.
             foreach (DirectoryInfo d in dirs)
-                PopuAllDirectory(doc, root, d);
+                PopulateAllDirectory(doc, root, d);
         }
 
         private void btnCreate_Click(object sender, EventArgs e)
         {
-            var _url = txtWebUrl.Text.Trim().TrimEnd(new char[] { '/' }).ToLower();
+            var _url = txtRoot.Text.Trim().TrimEnd(new char[] { '/' }).ToLower();
             url = (_url.StartsWith("http") || _url.StartsWith("https")) ? _url : "http://" + _url;
             // The uris are measured from the tool's own folder, so the chosen folder must lie in it.
             string root = Application.StartupPath.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            if (!(Path.GetFullPath(txtWebUrl.Text.Trim()).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).StartsWith(root, StringComparison.OrdinalIgnoreCase))
+            if (!(Path.GetFullPath(txtRoot.Text.Trim()).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar).StartsWith(root, StringComparison.OrdinalIgnoreCase))
             {
                 MessageBox.Show("请选择本程序所在文件夹内的文件夹。");
                 return;
@@ -140,38 +137,37 @@ namespace updateTest
 
         private void ReadXml()
         {
-            string xmlPath = "Update.xml";
             rtbXml.ReadOnly = true;
             // If no file exists, the box keeps its previous text.
-            if (File.Exists(xmlPath))
+            if (File.Exists(serverXmlName))
             {
-                rtbXml.Text = System.IO.File.ReadAllText(xmlPath);
+                rtbXml.Text = System.IO.File.ReadAllText(serverXmlName);
             }
         }
 
-        private void txtWebUrl_Enter(object sender, EventArgs e)
+        private void txtRoot_Enter(object sender, EventArgs e)
         {
-            txtWebUrl.ForeColor = Color.Black;
+            txtRoot.ForeColor = Color.Black;
             // Clears the placeholder only while it is unchanged.
-            if (txtWebUrl.Text.Trim() == "localhost:8011")
+            if (txtRoot.Text.Trim() == "localhost:8011")
             {
-                txtWebUrl.Text = string.Empty;
+                txtRoot.Text = string.Empty;
             }
         }
 
-        private void btnScURL_Click(object sender, EventArgs e)
+        private void btnSelectRoot_Click(object sender, EventArgs e)
         {
             FolderBrowserDialog folder = new FolderBrowserDialog();
             if (folder.ShowDialog() == DialogResult.OK)
             {
-                txtWebUrl.Text = folder.SelectedPath;
+                txtRoot.Text = folder.SelectedPath;
             }
         }
 
         private void btnNoNeed_Click(object sender, EventArgs e)
         {
             // The picked files' names, comma separated, are left out of Update.xml.
-            OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, InitialDirectory = txtWebUrl.Text };
+            OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, InitialDirectory = txtRoot.Text };
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 txtNoNeed.Text = string.Join(",", Array.ConvertAll(dialog.FileNames, Path.GetFileName));
