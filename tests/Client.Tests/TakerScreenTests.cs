@@ -141,6 +141,8 @@ namespace Client.Tests
         [Fact]
         public void Soldiers_AddedEditedBlacklistedRegroupedAndDeleted()
         {
+            // The default last-login range lists only accounts that signed in.
+            Session.As(Session.Player2, Session.Player2Pwd);
             Session.As(Session.Player, Session.PlayerPwd);
             var first = "甲" + Guid.NewGuid().ToString("N").Substring(0, 5);
             var second = "乙" + Guid.NewGuid().ToString("N").Substring(0, 5);
@@ -203,28 +205,32 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void Friends_SearchedByLastLoginAndOnline()
+        public void SoldiersAndFriends_SearchedByLastLoginAndOnline()
         {
             Session.As(Session.Player2, Session.Player2Pwd);
             Session.As(Session.Player, Session.PlayerPwd);
             Assert.Equal("", RelationBLL.AddSoldier(10003, 0, ""));
             try
             {
+                using (var send = Ui.Show(new FormSendMgr()))
                 using (var take = Ui.Show(new FormTakeMgr()))
                 {
+                    send.ShowTab(SendManagerTabs.SoldierManager);
                     take.ShowTab(TakeManagerTabs.FriendManager);
                     Application.DoEvents();
-                    var panel = Ui.Find<PanelFriendMgr>(take);
-                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeStart").Value = new DateTime(2000, 1, 1);
-                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = new DateTime(2000, 1, 2);
-                    Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
-                    Assert.Empty(Rows<Relation>(panel, "listSoldiers"));
+                    foreach (Form panel in new Form[] { Ui.Find<PanelSoldierMgr>(send), Ui.Find<PanelFriendMgr>(take) })
+                    {
+                        Ui.Field<DateTimePicker>(panel, "dtpLoginTimeStart").Value = new DateTime(2000, 1, 1);
+                        Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = new DateTime(2000, 1, 2);
+                        Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                        Assert.Empty(Rows<Relation>(panel, "listSoldiers"));
 
-                    // player02 signed in today and still holds a token.
-                    Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = DateTime.Now;
-                    Ui.Field<CheckBox>(panel, "chbOnline").Checked = true;
-                    Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
-                    Assert.Contains(10003, Rows<Relation>(panel, "listSoldiers").Select(x => x.sd_account_id));
+                        // player02 signed in today and still holds a token.
+                        Ui.Field<DateTimePicker>(panel, "dtpLoginTimeEnd").Value = DateTime.Now;
+                        Ui.Field<CheckBox>(panel, "chbOnline").Checked = true;
+                        Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                        Assert.Contains(10003, Rows<Relation>(panel, "listSoldiers").Select(x => x.sd_account_id));
+                    }
                 }
             }
             finally
@@ -247,6 +253,13 @@ namespace Client.Tests
                 Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
                 Assert.Empty(Rows<Relation>(panel, "listPublishers"));
                 Ui.Field<TextControl>(panel, "txtKeyword").Text = "10001";
+                // boss01 signed in today, so a range that starts tomorrow leaves him out.
+                var start = Ui.Field<DateTimePicker>(panel, "dtpLoginTimeStart");
+                var defaultStart = start.Value;
+                start.Value = DateTime.Now.AddDays(1);
+                Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
+                Assert.Empty(Rows<Relation>(panel, "listPublishers"));
+                start.Value = defaultStart;
                 Ui.Click(Ui.Field<Control>(panel, "btnSearch"));
                 var publisher = Rows<Relation>(panel, "listPublishers").Single();
                 Assert.Equal(10001, publisher.id);

@@ -489,8 +489,11 @@ namespace Client.Panels
                     keyword = this.txtKeyword.Text.Trim();
                 }
 
+                // The last-login range is sent as dates.
+                string loginStart = this.dtpLoginTimeStart.Value.ToString("yyyy-MM-dd");
+                string loginEnd = this.dtpLoginTimeEnd.Value.ToString("yyyy-MM-dd");
                 ResRelationList res = LoadingHelper.Load(FormMain.Instance, () =>
-                    RelationBLL.GetRelations(_Type, keyword, String.Empty, String.Empty, this.ccPageInfo.PageIndex),
+                    RelationBLL.GetRelations(_Type, keyword, String.Empty, String.Empty, this.ccPageInfo.PageIndex, loginStart, loginEnd),
                     showLoading);
                 if (res != null && res.lists != null)
                 {

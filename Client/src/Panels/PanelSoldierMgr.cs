@@ -924,10 +924,13 @@ namespace Client.Panels
                     keyword = txtKeyword.Text.Trim();
                 }
 
+                // The last-login range is sent as dates, and the online box as "1" or "0".
+                var loginStart = dtpLoginTimeStart.Value.ToString("yyyy-MM-dd");
+                var loginEnd = dtpLoginTimeEnd.Value.ToString("yyyy-MM-dd");
                 var res = LoadingHelper.Load(FormMain.Instance, () =>
                 {
                     // The blacklist flag is sent as "1" or "0".
-                    return RelationBLL.GetRelations(_Type, keyword, groupId, _IsBlack ? "1" : "0", ccPageInfo.PageIndex);
+                    return RelationBLL.GetRelations(_Type, keyword, groupId, _IsBlack ? "1" : "0", ccPageInfo.PageIndex, loginStart, loginEnd, chbOnline.Checked ? "1" : "0");
                 }, showLoading);
 
                 // A failed or empty response clears the grid with the shared empty list, hides
